@@ -1,0 +1,23 @@
+/*
+ * Event data naming the accordion item that a section event is about and its position in the list.
+ */
+using System;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    public sealed partial class SpectrumAccordionEventArgs
+    {
+        /// <summary>
+        /// Creates a new instance of the SpectrumAccordionEventArgs class.
+        /// </summary>
+        /// <param name="item"></param>
+        /// <param name="index"></param>
+        public SpectrumAccordionEventArgs(SpectrumAccordionItem item, int index)
+        {
+            // A null item is rejected with ArgumentNullException, while the index is stored
+            // without a range check.
+            this.Item = item ?? throw new ArgumentNullException(nameof(item));
+            this.Index = index;
+        }
+    }
+}

@@ -1,0 +1,84 @@
+/*
+ * A toggle-button-based action button whose look comes from a default style registered for its own
+ * type, with a variant enum that chooses between plain and toggle behaviour. Each property is a
+ * thin wrapper over a dependency property, so values from XAML, styles, bindings or code all pass
+ * through GetValue and SetValue, and the control template can bind to them. Clicks and
+ * press-and-hold are exposed as two separate events: ActionClick with routed event data and
+ * LongClick with long-press event data.
+ */
+using System;
+using Adobe.SpectrumComponents.Utils.Helpers;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    /// <summary>
+    /// Behaviour variants of the SpectrumActionButton.
+    /// </summary>
+    public enum SpectrumActionButtonVariant
+    {
+        Default,
+        Toggle
+    }
+
+    public sealed partial class SpectrumActionButton : ToggleButton
+    {
+        /// <summary>
+        /// Initializes a new instance of the SpectrumActionButton class.
+        /// </summary>
+        public SpectrumActionButton()
+        {
+            // Points the framework at the implicit style for SpectrumActionButton instead of the
+            // one ToggleButton would use; without it the custom template and its parts are never
+            // applied.
+            this.DefaultStyleKey = typeof(SpectrumActionButton);
+        }
+
+        /// <summary>
+        /// Occurs when the action button is clicked.
+        /// </summary>
+        public event EventHandler<RoutedEventArgs> ActionClick;
+
+        /// <summary>
+        /// Occurs when the action button is pressed and held.
+        /// </summary>
+        public event EventHandler<SpectrumLongPressEventArgs> LongClick;
+
+        /// <summary>
+        /// Gets or sets the icon source.
+        /// </summary>
+        public Uri Source
+        {
+            get { return (Uri)GetValue(SourceProperty); }
+            set { SetValue(SourceProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets whether the hold icon is visible.
+        /// </summary>
+        public bool IsHoldIconVisible
+        {
+            get { return (bool)GetValue(IsHoldIconVisibleProperty); }
+            set { SetValue(IsHoldIconVisibleProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets whether the button uses the quiet style.
+        /// </summary>
+        public bool IsQuiet
+        {
+            get { return (bool)GetValue(IsQuietProperty); }
+            set { SetValue(IsQuietProperty, value); }
+        }
+
+        /// <summary>
+        /// Gets or sets the variant of the button.
+        /// </summary>
+        public SpectrumActionButtonVariant Variant
+        {
+            get { return (SpectrumActionButtonVariant)GetValue(VariantProperty); }
+            set { SetValue(VariantProperty, value); }
+        }
+    }
+}

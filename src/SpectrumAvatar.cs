@@ -1,0 +1,30 @@
+/*
+ * A clickable avatar built on Button, styled through the default style registered for its own
+ * type, with its picture supplied as an ImageSource through a dependency property.
+ */
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+
+namespace Adobe.SpectrumComponents.Controls
+{
+    public sealed partial class SpectrumAvatar : Button
+    {
+        /// <summary>
+        /// Initializes a new instance of the SpectrumAvatar class.
+        /// </summary>
+        public SpectrumAvatar()
+        {
+            this.DefaultStyleKey = typeof(SpectrumAvatar);
+        }
+
+        /// <summary>
+        /// Gets or sets Source.
+        /// </summary>
+        public ImageSource Source
+        {
+            get { return (ImageSource)GetValue(SourceProperty); }
+            set { SetValue(SourceProperty, value); }
+        }
+    }
+}
