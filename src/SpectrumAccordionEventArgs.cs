@@ -19,5 +19,15 @@ namespace Adobe.SpectrumComponents.Controls
             this.Item = item ?? throw new ArgumentNullException(nameof(item));
             this.Index = index;
         }
+
+        /// <summary>
+        /// Gets the accordion item the event is about.
+        /// </summary>
+        public SpectrumAccordionItem Item { get; }
+
+        /// <summary>
+        /// Gets the item's index in the accordion.
+        /// </summary>
+        public int Index { get; }
     }
 }

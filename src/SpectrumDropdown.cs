@@ -20,7 +20,7 @@ using Windows.UI.Xaml.Input;
 namespace Adobe.SpectrumComponents.Controls
 {
     [TemplatePart(Name = PartDropdownButton, Type = typeof(Button))]
-    [TemplatePart(Name = PartRootPopup, Type = typeof(SpectrumPopover))]
+    [TemplatePart(Name = PartRootPopup, Type = typeof(SpectrumPopover2))]
     [TemplatePart(Name = PartHeaderContentTop, Type = typeof(TextBlock))]
     [TemplatePart(Name = PartHeaderContentLeft, Type = typeof(TextBlock))]
     [TemplatePart(Name = PartScrollViewer, Type = typeof(ScrollViewer))]

@@ -1,0 +1,9 @@
+/*
+ * Marks the toast control class.
+ */
+namespace Adobe.SpectrumComponents.Controls
+{
+    public interface ISpectrumToastClass
+    {
+    }
+}

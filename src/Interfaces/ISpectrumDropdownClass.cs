@@ -1,0 +1,9 @@
+/*
+ * Marks the dropdown control class.
+ */
+namespace Adobe.SpectrumComponents.Interfaces
+{
+    public interface ISpectrumDropdownClass
+    {
+    }
+}

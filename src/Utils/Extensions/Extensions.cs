@@ -1,0 +1,6 @@
+/*
+ * Extension methods of the library; SpectrumBarLoader imports this namespace.
+ */
+namespace Adobe.SpectrumComponents.Utils.Extensions
+{
+}
