@@ -48,7 +48,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// fill mode.
         /// </summary>
         internal static readonly DependencyProperty FillTypeProperty = DependencyProperty.Register(
-            nameof(Variant),
+            nameof(FillOffset),
             typeof(FillOffsetMode), typeof(SpectrumSlider),
             new PropertyMetadata(
                 FillOffsetMode.Left,
@@ -104,7 +104,7 @@ namespace Adobe.SpectrumComponents.Controls
             new PropertyMetadata((double)Utils.ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")));
 
         internal static readonly DependencyProperty TextfieldWidthProperty = DependencyProperty.Register(
-            nameof(ValueTextBlockWidth),
+            nameof(TextfieldWidth),
             typeof(double), typeof(SpectrumSlider),
             new PropertyMetadata((double)Utils.ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsMinWidth")));
 
@@ -643,6 +643,11 @@ namespace Adobe.SpectrumComponents.Controls
                 VisualStateManager.GoToState(this.thumb, "Normal", true);
             }
         }
+
+        /// <summary>
+        /// True while the slider has focus from the keyboard; the pointer and focus handlers set it.
+        /// </summary>
+        public bool IsKeyboardFocused { get; private set; }
 
         public SliderVariant Variant { get => (SliderVariant)this.GetValue(VariantProperty); set => this.SetValue(VariantProperty, value); }
 

@@ -257,7 +257,7 @@ namespace Adobe.SpectrumComponents.Controls
 
 
         private static bool IsShiftKeyPressed() =>
-            !((CoreWindow.GetForCurrentThread().GetKeyState(VirtualKey.Shift) & CoreVirtualKeyStates.Down) == CoreVirtualKeyStates.Down);
+            ((CoreWindow.GetForCurrentThread().GetKeyState(VirtualKey.Shift) & CoreVirtualKeyStates.Down) == CoreVirtualKeyStates.Down);
 
 
         /// <summary>
