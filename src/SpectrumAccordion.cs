@@ -26,6 +26,7 @@ namespace Adobe.SpectrumComponents.Controls
             // Border work waits for Loaded because the items' templates and sizes are not
             // available while the constructor runs.
             this.Loaded += OnLoaded;
+            this.SelectionChanged += OnSelectionChanged;
         }
 
         /// <summary>
@@ -78,6 +79,40 @@ namespace Adobe.SpectrumComponents.Controls
             foreach (SpectrumAccordionItem item in this.Items)
             {
                 this.SetItemBorders(item);
+            }
+        }
+
+        /// <summary>
+        /// Gives every item a top border and the last item a bottom border as well, so adjacent
+        /// sections share one divider line.
+        /// </summary>
+        /// <param name="item">The item whose borders are set.</param>
+        private void SetItemBorders(SpectrumAccordionItem item)
+        {
+            bool isLast = this.Items.IndexOf(item) == this.Items.Count - 1;
+            item.BorderThickness = new Thickness(0, 1, 0, isLast ? 1 : 0);
+        }
+
+        /// <summary>
+        /// A selected item is an open section: newly selected items open and deselected items
+        /// close, each reported before and after the change.
+        /// </summary>
+        /// <param name="sender">The object that raised the event.</param>
+        /// <param name="e">The event data.</param>
+        private void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            foreach (SpectrumAccordionItem item in e.RemovedItems)
+            {
+                var args = new SpectrumAccordionEventArgs(item, this.Items.IndexOf(item));
+                this.SectionClosing?.Invoke(this, args);
+                this.SectionClosed?.Invoke(this, args);
+            }
+
+            foreach (SpectrumAccordionItem item in e.AddedItems)
+            {
+                var args = new SpectrumAccordionEventArgs(item, this.Items.IndexOf(item));
+                this.SectionOpening?.Invoke(this, args);
+                this.SectionOpened?.Invoke(this, args);
             }
         }
 

@@ -24,6 +24,18 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         /// <summary>
+        /// Identifies the Header dependency property.
+        /// </summary>
+        public static readonly DependencyProperty HeaderProperty =
+            DependencyProperty.Register(nameof(Header), typeof(string), typeof(SpectrumAccordionItem), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Identifies the CustomHeaderContent dependency property.
+        /// </summary>
+        public static readonly DependencyProperty CustomHeaderContentProperty =
+            DependencyProperty.Register(nameof(CustomHeaderContent), typeof(UIElement), typeof(SpectrumAccordionItem), new PropertyMetadata(null));
+
+        /// <summary>
         /// Gets or sets the header text for the SpectrumAccordionItem.
         /// </summary>
         public string Header

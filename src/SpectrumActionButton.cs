@@ -8,6 +8,7 @@
  */
 using System;
 using Adobe.SpectrumComponents.Utils.Helpers;
+using Windows.UI.Input;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls.Primitives;
 
@@ -33,7 +34,41 @@ namespace Adobe.SpectrumComponents.Controls
             // one ToggleButton would use; without it the custom template and its parts are never
             // applied.
             this.DefaultStyleKey = typeof(SpectrumActionButton);
+            this.Click += (sender, e) => this.ActionClick?.Invoke(this, e);
+            this.Holding += (sender, e) =>
+            {
+                // Holding reports Started, then Completed or Canceled; the long click is raised
+                // once, as the hold begins.
+                if (e.HoldingState == HoldingState.Started)
+                {
+                    this.LongClick?.Invoke(this, new SpectrumLongPressEventArgs());
+                }
+            };
         }
+
+        /// <summary>
+        /// Identifies the Source dependency property.
+        /// </summary>
+        public static readonly DependencyProperty SourceProperty =
+            DependencyProperty.Register(nameof(Source), typeof(Uri), typeof(SpectrumActionButton), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Identifies the IsHoldIconVisible dependency property.
+        /// </summary>
+        public static readonly DependencyProperty IsHoldIconVisibleProperty =
+            DependencyProperty.Register(nameof(IsHoldIconVisible), typeof(bool), typeof(SpectrumActionButton), new PropertyMetadata(false));
+
+        /// <summary>
+        /// Identifies the IsQuiet dependency property.
+        /// </summary>
+        public static readonly DependencyProperty IsQuietProperty =
+            DependencyProperty.Register(nameof(IsQuiet), typeof(bool), typeof(SpectrumActionButton), new PropertyMetadata(false));
+
+        /// <summary>
+        /// Identifies the Variant dependency property.
+        /// </summary>
+        public static readonly DependencyProperty VariantProperty =
+            DependencyProperty.Register(nameof(Variant), typeof(SpectrumActionButtonVariant), typeof(SpectrumActionButton), new PropertyMetadata(SpectrumActionButtonVariant.Default));
 
         /// <summary>
         /// Occurs when the action button is clicked.
@@ -79,6 +114,18 @@ namespace Adobe.SpectrumComponents.Controls
         {
             get { return (SpectrumActionButtonVariant)GetValue(VariantProperty); }
             set { SetValue(VariantProperty, value); }
+        }
+
+        /// <summary>
+        /// Only the Toggle variant changes IsChecked on a click; the Default variant acts as a
+        /// plain button.
+        /// </summary>
+        protected override void OnToggle()
+        {
+            if (this.Variant == SpectrumActionButtonVariant.Toggle)
+            {
+                base.OnToggle();
+            }
         }
     }
 }

@@ -5,6 +5,7 @@
  * height, ring size, status text and variant, with colour and variant held as plain integers.
  */
 using System;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
 namespace Adobe.SpectrumComponents.Controls
@@ -20,6 +21,63 @@ namespace Adobe.SpectrumComponents.Controls
             // Loads the paired XAML markup and creates its named elements; it has to run before
             // anything touches those elements.
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// The indicator that draws; each property below is handed on to it.
+        /// </summary>
+        private SpectrumActivityIndicator2 indicator;
+
+        /// <summary>
+        /// Identifies the IsDeterminate dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty IsDeterminateProperty = DependencyProperty.Register(
+            nameof(IsDeterminate), typeof(bool), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata(false, (d, e) => ((SpectrumActivityIndicator)d).indicator.IsDeterminate = (bool)e.NewValue));
+
+        /// <summary>
+        /// Identifies the PathStrokeColor dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty PathStrokeColorProperty = DependencyProperty.Register(
+            nameof(PathStrokeColor), typeof(int), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata(1, (d, e) => ((SpectrumActivityIndicator)d).indicator.PathStrokeColor = (int)e.NewValue));
+
+        /// <summary>
+        /// Identifies the ProgressLineHeight dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty ProgressLineHeightProperty = DependencyProperty.Register(
+            nameof(ProgressLineHeight), typeof(int), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata(8, (d, e) => ((SpectrumActivityIndicator)d).indicator.ProgressLineHeight = (int)e.NewValue));
+
+        /// <summary>
+        /// Identifies the ProgressRingSize dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty ProgressRingSizeProperty = DependencyProperty.Register(
+            nameof(ProgressRingSize), typeof(int), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata(64, (d, e) => ((SpectrumActivityIndicator)d).indicator.ProgressRingSize = (int)e.NewValue));
+
+        /// <summary>
+        /// Identifies the ProgressStatus dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty ProgressStatusProperty = DependencyProperty.Register(
+            nameof(ProgressStatus), typeof(string), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata(string.Empty, (d, e) => ((SpectrumActivityIndicator)d).indicator.ProgressStatus = (string)e.NewValue));
+
+        /// <summary>
+        /// Identifies the Variant dependency property; a change is handed on to the indicator.
+        /// </summary>
+        public static readonly DependencyProperty VariantProperty = DependencyProperty.Register(
+            nameof(Variant), typeof(int), typeof(SpectrumActivityIndicator),
+            new PropertyMetadata((int)AIndicatorVariant.AIndicatorVariantDots, (d, e) => ((SpectrumActivityIndicator)d).indicator.Variant = (int)e.NewValue));
+
+        /// <summary>
+        /// Creates the indicator that draws and makes it the content. Its defaults match the ones
+        /// registered here, so only later changes need to be handed on.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.indicator = new SpectrumActivityIndicator2();
+            this.Content = this.indicator;
         }
 
         /// <summary>

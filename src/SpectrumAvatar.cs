@@ -19,6 +19,12 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         /// <summary>
+        /// Identifies the Source dependency property.
+        /// </summary>
+        public static readonly DependencyProperty SourceProperty =
+            DependencyProperty.Register(nameof(Source), typeof(ImageSource), typeof(SpectrumAvatar), new PropertyMetadata(null));
+
+        /// <summary>
         /// Gets or sets Source.
         /// </summary>
         public ImageSource Source

@@ -9,6 +9,7 @@
 using Adobe.SpectrumComponents.Utils.Extensions;
 using System;
 using System.ComponentModel;
+using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media.Animation;
@@ -65,6 +66,47 @@ namespace Adobe.SpectrumComponents.Controls
         }
 
         /// <summary>
+        /// Identifies the ClipWidth dependency property.
+        /// </summary>
+        public static readonly DependencyProperty ClipWidthProperty =
+            DependencyProperty.Register(nameof(ClipWidth), typeof(double), typeof(SpectrumBarLoader), new PropertyMetadata(0d));
+
+        /// <summary>
+        /// Identifies the ClipRectangle dependency property.
+        /// </summary>
+        public static readonly DependencyProperty ClipRectangleProperty =
+            DependencyProperty.Register(nameof(ClipRectangle), typeof(Rect), typeof(SpectrumBarLoader), new PropertyMetadata(default(Rect)));
+
+        /// <summary>
+        /// Identifies the IsOverColor dependency property.
+        /// </summary>
+        public static readonly DependencyProperty IsOverColorProperty =
+            DependencyProperty.Register(nameof(IsOverColor), typeof(bool), typeof(SpectrumBarLoader), new PropertyMetadata(false));
+
+        /// <summary>
+        /// Identifies the Label dependency property.
+        /// </summary>
+        public static readonly DependencyProperty LabelProperty =
+            DependencyProperty.Register(nameof(Label), typeof(string), typeof(SpectrumBarLoader), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Identifies the Size dependency property.
+        /// </summary>
+        public static readonly DependencyProperty SizeProperty =
+            DependencyProperty.Register(nameof(Size), typeof(SpectrumBarLoaderSize), typeof(SpectrumBarLoader), new PropertyMetadata(SpectrumBarLoaderSize.Large));
+
+        /// <summary>
+        /// Identifies the ValueLabel dependency property.
+        /// </summary>
+        public static readonly DependencyProperty ValueLabelProperty =
+            DependencyProperty.Register(nameof(ValueLabel), typeof(string), typeof(SpectrumBarLoader), new PropertyMetadata(null));
+
+        /// <summary>
+        /// The storyboard of the latest AnimateLoader call.
+        /// </summary>
+        private Storyboard animateLoadingStoryboard;
+
+        /// <summary>
         /// Occurs when a property value changes.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged;
@@ -76,6 +118,14 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The wrapper has no setter; the value is read straight from ClipWidthProperty.
             get { return (double)GetValue(ClipWidthProperty); }
+        }
+
+        /// <summary>
+        /// Gets the clip rectangle of the loader.
+        /// </summary>
+        public Rect ClipRectangle
+        {
+            get { return (Rect)GetValue(ClipRectangleProperty); }
         }
 
         /// <summary>

@@ -41,6 +41,18 @@ namespace Adobe.SpectrumComponents.Controls
         #region Public Properties
 
         /// <summary>
+        /// Identifies the Items dependency property.
+        /// </summary>
+        public static readonly DependencyProperty ItemsProperty =
+            DependencyProperty.Register(nameof(Items), typeof(IList<string>), typeof(SpectrumBreadcrumb), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Identifies the SelectedIndex dependency property; -1 until an entry is selected.
+        /// </summary>
+        public static readonly DependencyProperty SelectedIndexProperty =
+            DependencyProperty.Register(nameof(SelectedIndex), typeof(int), typeof(SpectrumBreadcrumb), new PropertyMetadata(-1));
+
+        /// <summary>
         /// Gets or sets Items.
         /// </summary>
         public IList<string> Items
@@ -115,6 +127,7 @@ namespace Adobe.SpectrumComponents.Controls
             Items.RemoveAt(0);
             Items.Insert(0, currentItem);
 
+            SetValue(SelectedIndexProperty, index);
             var args = new SpectrumBreadcrumbEventArgs(currentItem, index);
 
             ItemSelected?.Invoke(this, args);

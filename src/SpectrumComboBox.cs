@@ -116,6 +116,12 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void CommitOrRevert()
         {
+            // Leaving the field commits the typed text as Enter does; text that matches no item
+            // is reverted as Escape does.
+            if (textField != null)
+            {
+                this.CommitEditBoxValue();
+            }
         }
 
         /// <summary>
