@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Adobe.SpectrumComponents")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+68d346b6603aba0e1358a87cc3769daf1eb32141")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+71e0cdee89e469c80c5f0d707bc0e92f10f219df")]
 [assembly: System.Reflection.AssemblyProductAttribute("Adobe.SpectrumComponents")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Adobe.SpectrumComponents")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -6,19 +6,19 @@
 namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo {
     internal partial class XamlTypeInfoProvider {
         private void set_81_SpectrumBarLoader_IsOverColor(object instance, object Value) {
-            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader2)instance).IsOverColor = (bool)Value;
+            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader)instance).IsOverColor = (bool)Value;
         }
         private object get_82_SpectrumBarLoader_Label(object instance) {
-            return ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader2)instance).Label;
+            return ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader)instance).Label;
         }
         private void set_82_SpectrumBarLoader_Label(object instance, object Value) {
-            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader2)instance).Label = (string)Value;
+            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader)instance).Label = (string)Value;
         }
         private object get_83_SpectrumBarLoader_ValueLabel(object instance) {
-            return ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader2)instance).ValueLabel;
+            return ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader)instance).ValueLabel;
         }
         private void set_83_SpectrumBarLoader_ValueLabel(object instance, object Value) {
-            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader2)instance).ValueLabel = (string)Value;
+            ((global::Adobe.SpectrumComponents.Controls.SpectrumBarLoader)instance).ValueLabel = (string)Value;
         }
         private object get_84_SpectrumCircleLoader_Outline(object instance) {
             return ((global::Adobe.SpectrumComponents.Controls.SpectrumCircleLoader)instance).Outline;
@@ -250,13 +250,13 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo {
             return ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).Variant;
         }
         private void set_124_SpectrumSlider_Variant(object instance, object Value) {
-            ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).Variant = (global::Adobe.SpectrumComponents.Controls.FillStyle)Value;
+            ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).Variant = (global::Adobe.SpectrumComponents.Controls.SliderVariant)Value;
         }
         private object get_125_SpectrumSlider_FillOffset(object instance) {
             return ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).FillOffset;
         }
         private void set_125_SpectrumSlider_FillOffset(object instance, object Value) {
-            ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).FillOffset = (global::Adobe.SpectrumComponents.Controls.ContentAlignment)Value;
+            ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).FillOffset = (global::Adobe.SpectrumComponents.Controls.FillOffsetMode)Value;
         }
         private object get_126_SpectrumSlider_SliderBackground(object instance) {
             return ((global::Adobe.SpectrumComponents.Controls.SpectrumSlider)instance).SliderBackground;
