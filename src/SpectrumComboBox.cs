@@ -116,8 +116,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void CommitOrRevert()
         {
-            // Leaving the field commits the typed text as Enter does; text that matches no item
-            // is reverted as Escape does.
+            // Leaving the field does what Enter does: CommitEditBoxValue selects the matching item,
+            // or reverts the text when none matches and an item was selected.
             if (textField != null)
             {
                 this.CommitEditBoxValue();
