@@ -117,7 +117,7 @@ namespace Adobe.SpectrumComponents.Controls
         private void CommitOrRevert()
         {
             // Leaving the field does what Enter does: CommitEditBoxValue selects the matching item,
-            // or reverts the text when none matches and an item was selected.
+            // or restores the last committed text when none matches and an item was selected.
             if (textField != null)
             {
                 this.CommitEditBoxValue();
@@ -276,12 +276,9 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         private void CommitEditBoxValue()
         {
-            // Setting TextValue also triggers UpdateTextField, which writes the same text back
-            // into the field.
-            this.TextValue = textField.Text;
             // Exact, case-sensitive match against item text; only ComboBoxItem entries can match,
             // since other items convert to null.
-            var item = Items?.FirstOrDefault(entry => GetText(entry) == TextValue);
+            var item = Items?.FirstOrDefault(entry => GetText(entry) == textField.Text);
             var comboBoxItem = item as ComboBoxItem;
 
             // With no matching item and a current selection, the field is restored; otherwise
@@ -293,6 +290,10 @@ namespace Adobe.SpectrumComponents.Controls
             }
             else
             {
+                // Set only once the typed text is kept, so a revert restores the last committed
+                // text. Setting TextValue also triggers UpdateTextField, which writes the same text back
+                // into the field.
+                this.TextValue = textField.Text;
                 this.SelectedItem = comboBoxItem;
             }
 

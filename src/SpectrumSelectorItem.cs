@@ -49,8 +49,8 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnThemeChanged(object sender, RoutedEventArgs e)
         {
             // Re-reads the style from the current theme resources so new colours and sizes apply;
-            // the as-cast yields null if the resource is not a Style.
-            this.Style = Utils.ThemeResources.GetValue("SpectrumSelectorItemStyle") as Style;
+            // the as-cast yields null if the resource is not a Style. A divider keeps its separator style.
+            this.Style = this.isDivider ? Utils.ThemeResources.GetValue("SpectrumListItemSeparatorStyle") as Style : Utils.ThemeResources.GetValue("SpectrumSelectorItemStyle") as Style;
         }
 
         /// <summary>

@@ -49,9 +49,9 @@ namespace Adobe.SpectrumComponents.Example
             panel.Children.Add(new SpectrumActivityIndicator { IsDeterminate = false, ProgressStatus = "Loading" });
 
             var comboBox = (ComboBox)this.Create("SpectrumComboBox", ("IsQuiet", true));
-            comboBox.Items.Add("Small");
-            comboBox.Items.Add("Large");
-            comboBox.SelectionChanged += (sender, e) => Debug.WriteLine($"Size {comboBox.SelectedItem}");
+            comboBox.Items.Add(new ComboBoxItem { Content = "Small" });
+            comboBox.Items.Add(new ComboBoxItem { Content = "Large" });
+            comboBox.SelectionChanged += (sender, e) => Debug.WriteLine($"Size {(comboBox.SelectedItem as ComboBoxItem)?.Content}");
             panel.Children.Add(comboBox);
 
             var dropdown = (ListView)this.Create("SpectrumDropdown", ("PlaceholderText", "Choose a color"));
