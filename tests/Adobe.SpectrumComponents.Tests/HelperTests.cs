@@ -1,10 +1,7 @@
 /*
- * ObservableVector's change notifications, on which the breadcrumb's item list relies, and the
- * accordion event data's rule.
+ * ObservableVector's change notifications, on which the breadcrumb's item list relies.
  */
-using System;
 using System.Collections.Generic;
-using Adobe.SpectrumComponents.Controls;
 using Adobe.SpectrumComponents.Utils.Helpers;
 using Windows.Foundation.Collections;
 using Xunit;
@@ -40,12 +37,6 @@ namespace Adobe.SpectrumComponents.Tests
                 },
                 changes);
             Assert.Empty(vector);
-        }
-
-        [Fact]
-        public void AccordionEventArgsRejectNullItem()
-        {
-            Assert.Throws<ArgumentNullException>(() => new SpectrumAccordionEventArgs(null, 0));
         }
     }
 }

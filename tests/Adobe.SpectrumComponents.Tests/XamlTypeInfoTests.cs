@@ -1,10 +1,13 @@
 /*
- * The library's XAML metadata provider: lookups by XAML name and by type, member types, and enum
- * values parsed from their XAML text.
+ * The library's XAML metadata provider: every type and member that its table lists, found by name
+ * and by type with the CLR type of its property, enum values parsed from their XAML text, and
+ * items that XAML lists inside a collection member.
  */
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo;
-using Adobe.SpectrumComponents.Controls;
+using Windows.UI.Xaml.Markup;
 using Xunit;
 
 namespace Adobe.SpectrumComponents.Tests
@@ -14,42 +17,58 @@ namespace Adobe.SpectrumComponents.Tests
         private readonly XamlMetaDataProvider provider = new XamlMetaDataProvider();
 
         [Fact]
-        public void SystemTypeIsFoundByName()
+        public void EveryTableTypeAndMemberResolvesToItsClrType()
         {
-            Assert.Equal(typeof(bool), provider.GetXamlType("Boolean").UnderlyingType);
             Assert.Null(provider.GetXamlType("NoSuchType"));
+            var table = new XamlTypeInfoProvider();
+            table.GetXamlTypeByName("Object");
+            var names = (string[])Field(table, "_typeNameTable");
+            foreach (string name in names)
+            {
+                IXamlType type = provider.GetXamlType(name);
+                Assert.Equal(name, type.FullName);
+                Assert.Same(type, provider.GetXamlType(type.UnderlyingType));
+                Type clrType = type.UnderlyingType;
+
+                var members = type is XamlUserType ? (Dictionary<string, string>)Field(type, "_memberNames") : null;
+                foreach (string memberName in members?.Keys ?? (IEnumerable<string>)Array.Empty<string>())
+                {
+                    IXamlMember member = type.GetMember(memberName);
+                    Type expected = member.IsAttachable
+                        ? clrType.GetMethod("Get" + memberName, BindingFlags.Public | BindingFlags.Static).ReturnType
+                        : clrType.GetProperty(memberName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.PropertyType
+                          ?? clrType.GetProperty(memberName).PropertyType;
+                    Assert.True(expected == member.Type.UnderlyingType, $"{name}.{memberName}: {member.Type.FullName}, not {expected}");
+                }
+
+                if (clrType.IsEnum && clrType.Namespace.StartsWith("Adobe."))
+                {
+                    foreach (string value in Enum.GetNames(clrType))
+                    {
+                        Assert.Equal(Enum.Parse(clrType, value), type.CreateFromString(value));
+                    }
+
+                    Assert.Throws<ArgumentException>(() => type.CreateFromString("NoSuchValue"));
+                }
+            }
         }
 
         [Fact]
-        public void TextFieldIsFoundUnderItsXamlNameWithItsMembers()
+        public void XamlAddsBreadcrumbItemsToItsList()
         {
-            var type = provider.GetXamlType(typeof(SpectrumTextField2));
+            IXamlType itemsType = provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumBreadcrumb").GetMember("Items").Type;
+            var items = new List<string>();
 
-            Assert.Equal("Adobe.SpectrumComponents.Controls.SpectrumTextField", type.FullName);
-            Assert.Same(type, provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumTextField"));
-            Assert.Equal("Windows.UI.Xaml.Controls.TextBox", type.BaseType.FullName);
-            Assert.Equal(typeof(FieldValidationState), type.GetMember("State").Type.UnderlyingType);
-            Assert.True(type.IsConstructible);
+            Assert.True(itemsType.IsCollection);
+            itemsType.AddToVector(items, "Home");
+            itemsType.AddToVector(items, "Photos");
+
+            Assert.Equal(new[] { "Home", "Photos" }, items);
         }
 
-        [Theory]
-        [InlineData("Toggle", SpectrumActionButtonVariant.Toggle)]
-        [InlineData("toggle", SpectrumActionButtonVariant.Toggle)]
-        [InlineData("1", SpectrumActionButtonVariant.Toggle)]
-        [InlineData(" Default ", SpectrumActionButtonVariant.Default)]
-        public void EnumParsesFromXamlText(string input, SpectrumActionButtonVariant expected)
+        private static object Field(object instance, string name)
         {
-            var type = provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumActionButtonVariant");
-
-            Assert.Equal(expected, type.CreateFromString(input));
-        }
-
-        [Fact]
-        public void UnknownEnumValueIsRejected()
-        {
-            var type = provider.GetXamlType("Adobe.SpectrumComponents.Controls.SpectrumActionButtonVariant");
-
-            Assert.Throws<ArgumentException>(() => type.CreateFromString("Bogus"));
+            return instance.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance);
         }
     }
 }

@@ -49,7 +49,8 @@ namespace Windows.UI.Xaml.Markup
 
     /// <summary>
     /// A type of this library, or one it names: its base type, its members by short name, how to
-    /// create it and, for an enum, its values by name.
+    /// create it, how to add an item to it when it is a collection or dictionary and, for an enum,
+    /// its values by name.
     /// </summary>
     internal class XamlUserType : global::Windows.UI.Xaml.Markup.XamlSystemBaseType
     {
@@ -69,9 +70,9 @@ namespace Windows.UI.Xaml.Markup
 
         override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
         override public bool IsArray { get { return false; } }
-        override public bool IsCollection { get { return false; } }
+        override public bool IsCollection { get { return (CollectionAdd != null); } }
         override public bool IsConstructible { get { return Activator != null; } }
-        override public bool IsDictionary { get { return false; } }
+        override public bool IsDictionary { get { return (DictionaryAdd != null); } }
         override public bool IsMarkupExtension { get { return false; } }
         override public bool IsBindable { get { return false; } }
         override public global::Windows.UI.Xaml.Markup.IXamlType ItemType { get { return null; } }
@@ -103,12 +104,12 @@ namespace Windows.UI.Xaml.Markup
 
         override public void AddToMap(object instance, object key, object item)
         {
-            throw new global::System.InvalidOperationException("AddToMap");
+            DictionaryAdd(instance, key, item);
         }
 
         override public void AddToVector(object instance, object item)
         {
-            throw new global::System.InvalidOperationException("AddToVector");
+            CollectionAdd(instance, item);
         }
 
         override public void RunInitializer()
@@ -161,6 +162,8 @@ namespace Windows.UI.Xaml.Markup
         // --- End of Interface methods
 
         public global::Windows.UI.Xaml.Markup.Activator Activator { get; set; }
+        public global::Windows.UI.Xaml.Markup.AddToCollection CollectionAdd { get; set; }
+        public global::Windows.UI.Xaml.Markup.AddToDictionary DictionaryAdd { get; set; }
 
         public void AddMemberName(string shortName)
         {
@@ -182,6 +185,8 @@ namespace Windows.UI.Xaml.Markup
     }
 
     internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
 
     /// <summary>
     /// A member of a type in the type info: its name and type, whether it is attached, a

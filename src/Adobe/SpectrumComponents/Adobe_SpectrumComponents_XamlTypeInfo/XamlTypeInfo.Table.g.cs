@@ -1,6 +1,6 @@
 //------------------------------------------------------------------------------
 //  The type table of the XAML type info: each type by its XAML name, its base type, members,
-//  enum values and activator, and the getters and setters of members 0 to 81 and 168 to 173.
+//  enum values, activator and collection add, and the getters and setters of members 0 to 81 and 168 to 173.
 //  The XAML compiler generates this; no XAML compiler runs on this build, so it is written here
 //  in its style.
 //------------------------------------------------------------------------------
@@ -353,6 +353,13 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
             return -1;
         }
 
+        private void VectorAdd_10_IList(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::System.String>)instance;
+            var newItem = (global::System.String)item;
+            collection.Add(newItem);
+        }
+
         private object Activate_42_SpectrumAccordion() { return new global::Adobe.SpectrumComponents.Controls.SpectrumAccordion(); }
         private object Activate_43_SpectrumAccordionItem() { return new global::Adobe.SpectrumComponents.Controls.SpectrumAccordionItem(); }
         private object Activate_44_SpectrumActionButton() { return new global::Adobe.SpectrumComponents.Controls.SpectrumActionButton(); }
@@ -451,7 +458,9 @@ namespace Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo
                 break;
 
             case 10:   //  System.Collections.Generic.IList`1<String>
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType.CollectionAdd = VectorAdd_10_IList;
+                xamlType = userType;
                 break;
 
             case 11:   //  System.Collections.Generic.IEnumerable`1<System.Collections.Generic.KeyValuePair`2<Double, Adobe.SpectrumComponents.Utils.Helpers.SpectrumColor>>
