@@ -11,6 +11,7 @@ using Adobe.SpectrumComponents.Utils.Helpers;
 using Windows.UI.Input;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Input;
 
 namespace Adobe.SpectrumComponents.Controls
 {
@@ -34,17 +35,33 @@ namespace Adobe.SpectrumComponents.Controls
             // one ToggleButton would use; without it the custom template and its parts are never
             // applied.
             this.DefaultStyleKey = typeof(SpectrumActionButton);
-            this.Click += (sender, e) => this.ActionClick?.Invoke(this, e);
+            this.Click += (sender, e) =>
+            {
+                // The release that ends a long click is not also a click.
+                if (!this.isLongClick)
+                {
+                    this.ActionClick?.Invoke(this, e);
+                }
+
+                this.isLongClick = false;
+            };
             this.Holding += (sender, e) =>
             {
                 // Holding reports Started, then Completed or Canceled; the long click is raised
                 // once, as the hold begins.
                 if (e.HoldingState == HoldingState.Started)
                 {
+                    this.isLongClick = true;
                     this.LongClick?.Invoke(this, new SpectrumLongPressEventArgs());
                 }
             };
         }
+
+        /// <summary>
+        /// Set when a hold raises LongClick, so the click and toggle of its release are skipped;
+        /// the next press clears it.
+        /// </summary>
+        private bool isLongClick;
 
         /// <summary>
         /// Identifies the Source dependency property.
@@ -118,14 +135,23 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Only the Toggle variant changes IsChecked on a click; the Default variant acts as a
-        /// plain button.
+        /// plain button. The release that ends a long click toggles nothing.
         /// </summary>
         protected override void OnToggle()
         {
-            if (this.Variant == SpectrumActionButtonVariant.Toggle)
+            if (this.Variant == SpectrumActionButtonVariant.Toggle && !this.isLongClick)
             {
                 base.OnToggle();
             }
+        }
+
+        /// <summary>
+        /// A new press starts a new click, whether or not the last hold ended in one.
+        /// </summary>
+        protected override void OnPointerPressed(PointerRoutedEventArgs e)
+        {
+            this.isLongClick = false;
+            base.OnPointerPressed(e);
         }
     }
 }

@@ -71,13 +71,30 @@ namespace Adobe.SpectrumComponents.Controls
             new PropertyMetadata((int)AIndicatorVariant.AIndicatorVariantDots, (d, e) => ((SpectrumActivityIndicator)d).indicator.Variant = (int)e.NewValue));
 
         /// <summary>
-        /// Creates the indicator that draws and makes it the content. Its defaults match the ones
-        /// registered here, so only later changes need to be handed on.
+        /// Creates the indicator that draws, makes it the content and hands the current values on
+        /// once; later changes are handed on by the callbacks above.
         /// </summary>
         private void InitializeComponent()
         {
             this.indicator = new SpectrumActivityIndicator2();
             this.Content = this.indicator;
+
+            // The indicator draws only from its change callbacks, which don't run for a value it
+            // already holds, so each value is handed on after another one. Variant goes first: its
+            // callback collapses every grid and starts the chosen variant, and with the dots
+            // variant the later callbacks only store their values.
+            this.indicator.Variant = this.Variant + 1;
+            this.indicator.Variant = this.Variant;
+            this.indicator.PathStrokeColor = this.PathStrokeColor + 1;
+            this.indicator.PathStrokeColor = this.PathStrokeColor;
+            this.indicator.IsDeterminate = !this.IsDeterminate;
+            this.indicator.IsDeterminate = this.IsDeterminate;
+            this.indicator.ProgressStatus = this.ProgressStatus + "0";
+            this.indicator.ProgressStatus = this.ProgressStatus;
+            this.indicator.ProgressLineHeight = this.ProgressLineHeight + 1;
+            this.indicator.ProgressLineHeight = this.ProgressLineHeight;
+            this.indicator.ProgressRingSize = this.ProgressRingSize + 1;
+            this.indicator.ProgressRingSize = this.ProgressRingSize;
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// Identifies the Size dependency property.
         /// </summary>
         public static readonly DependencyProperty SizeProperty =
-            DependencyProperty.Register(nameof(Size), typeof(SpectrumBarLoaderSize), typeof(SpectrumBarLoader), new PropertyMetadata(SpectrumBarLoaderSize.Large));
+            DependencyProperty.Register(nameof(Size), typeof(SpectrumBarLoaderSize), typeof(SpectrumBarLoader), new PropertyMetadata(SpectrumBarLoaderSize.Large, (d, e) => ((SpectrumBarLoader)d).UpdateSize()));
 
         /// <summary>
         /// Identifies the ValueLabel dependency property.
@@ -164,6 +164,25 @@ namespace Adobe.SpectrumComponents.Controls
             set { SetValue(ValueLabelProperty, value); }
         }
 
+        /// <summary>
+        /// Applies Size to the new template's track.
+        /// </summary>
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.UpdateSize();
+        }
+
+        /// <summary>
+        /// Sets the bar's thickness from Size: 6 pixels when large, 4 when small.
+        /// </summary>
+        private void UpdateSize()
+        {
+            if (GetTemplateChild("ProgressBarTrack") is FrameworkElement progressTrack)
+            {
+                progressTrack.Height = this.Size == SpectrumBarLoaderSize.Large ? 6 : 4;
+            }
+        }
 
         /// <summary>
         /// Animate the loader to a specific percent over a duration in seconds

@@ -186,6 +186,8 @@ namespace Adobe.SpectrumComponents.Controls
             // Forces a layout pass so the template's elements have measured sizes before the first
             // positioning.
             rootGrid.UpdateLayout();
+            // A Type set before the parts existed, as XAML sets it, is applied now.
+            OnTypeChanged();
         }
 
         private void ContentChangedCallback(DependencyObject sender, DependencyProperty dp)

@@ -1,7 +1,7 @@
 /*
  * Presents a tooltip that points at a target element, drawing a triangle inside the template's
  * root panel and filling it with a background chosen from the tone. A caller sets Target and the
- * tone, then calls UpdatePresenter after the template is applied. That call refreshes layout and
+ * tone; once it is loaded with its template, it calls UpdatePresenter, which refreshes layout and
  * removes the previous arrow. It then picks the target side the tooltip sits on by comparing both
  * positions in window coordinates, adds a new polygon, and sets the background, icon and arrow
  * fill. Placement is stored in a field that the arrow drawing reads, so it must be decided before
@@ -54,6 +54,14 @@ namespace Adobe.SpectrumComponents.Controls
         public SpectrumTooltipPresenter()
         {
             this.DefaultStyleKey = typeof(SpectrumTooltipPresenter);
+            // Once shown, the template is applied and the presenter has its place beside the target.
+            this.Loaded += (sender, e) =>
+            {
+                if (this.Target != null)
+                {
+                    this.UpdatePresenter();
+                }
+            };
         }
 
         public string Text

@@ -46,7 +46,7 @@ namespace Adobe.SpectrumComponents.Example
             breadcrumb.ItemSelected += (sender, e) => Debug.WriteLine($"Went back to {e.Item} ({e.Index})");
             panel.Children.Add(breadcrumb);
 
-            panel.Children.Add(new SpectrumActivityIndicator { IsDeterminate = false, ProgressStatus = "Loading" });
+            panel.Children.Add(new SpectrumActivityIndicator { IsDeterminate = false, ProgressStatus = "40" });
 
             var comboBox = (ComboBox)this.Create("SpectrumComboBox", ("IsQuiet", true));
             comboBox.Items.Add(new ComboBoxItem { Content = "Small" });
@@ -75,9 +75,11 @@ namespace Adobe.SpectrumComponents.Example
             textField.TextChanged += (sender, e) => Debug.WriteLine($"Name {textField.Text}");
             panel.Children.Add(textField);
 
-            var toast = (ContentControl)this.Create("SpectrumToast", ("Type", "Positive"), ("ButtonContent", "Undo"), ("IsShown", true));
+            var toast = (ContentControl)this.Create("SpectrumToast", ("Type", "Positive"), ("ButtonContent", "Undo"));
             toast.Content = "Saved";
+            ((ISpectrumToastClass)toast).Action += (sender, e) => Debug.WriteLine("Undo");
             panel.Children.Add(toast);
+            toast.Loaded += (sender, e) => ((ISpectrumToastClass)toast).Show();
 
             var tooltip = (FrameworkElement)this.Create("SpectrumTooltipPresenter", ("Text", "Saves the file"), ("Type", "Info"), ("Target", actionButton));
             ToolTipService.SetToolTip(actionButton, tooltip);
