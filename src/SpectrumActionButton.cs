@@ -59,7 +59,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         /// <summary>
         /// Set when a hold raises LongClick, so the click and toggle of its release are skipped;
-        /// the next press clears it.
+        /// that click, or the next press when the hold ends without one, clears it.
         /// </summary>
         private bool isLongClick;
 

@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Adobe.SpectrumComponents.Adobe_SpectrumComponents_XamlTypeInfo;
 using Windows.UI.Xaml.Markup;
@@ -30,14 +31,13 @@ namespace Adobe.SpectrumComponents.Tests
                 Assert.Same(type, provider.GetXamlType(type.UnderlyingType));
                 Type clrType = type.UnderlyingType;
 
-                var members = type is XamlUserType ? (Dictionary<string, string>)Field(type, "_memberNames") : null;
-                foreach (string memberName in members?.Keys ?? (IEnumerable<string>)Array.Empty<string>())
+                var members = Field(type, "_memberNames") as Dictionary<string, string>;
+                foreach (string memberName in members?.Keys ?? Enumerable.Empty<string>())
                 {
                     IXamlMember member = type.GetMember(memberName);
                     Type expected = member.IsAttachable
                         ? clrType.GetMethod("Get" + memberName, BindingFlags.Public | BindingFlags.Static).ReturnType
-                        : clrType.GetProperty(memberName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.PropertyType
-                          ?? clrType.GetProperty(memberName).PropertyType;
+                        : clrType.GetProperty(memberName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).PropertyType;
                     Assert.True(expected == member.Type.UnderlyingType, $"{name}.{memberName}: {member.Type.FullName}, not {expected}");
                 }
 
@@ -68,7 +68,7 @@ namespace Adobe.SpectrumComponents.Tests
 
         private static object Field(object instance, string name)
         {
-            return instance.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance);
+            return instance.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(instance);
         }
     }
 }

@@ -1,6 +1,7 @@
 //------------------------------------------------------------------------------
 //  The type table of the XAML type info: each type by its XAML name, its base type, members,
-//  enum values, activator and collection add, and the getters and setters of members 0 to 81 and 168 to 173.
+//  enum values, activator and collection add, and the getters and setters of members 0 to 81
+//  and 168 to 173.
 //  The XAML compiler generates this; no XAML compiler runs on this build, so it is written here
 //  in its style.
 //------------------------------------------------------------------------------
