@@ -4,13 +4,14 @@
  * change callback copies its value into a private field, adjusts shapes where needed and then
  * usually goes through ConfigureParamsAndNotify, which picks the ring, line or dots path from the
  * current variant and starts a fresh storyboard. Determinate ring and bar animations begin from
- * the progress already drawn, which is kept in two static fields, so they move forward or back
- * from the last value rather than from zero. Changing the variant, the determinate mode or the
- * ring size resets those fields. Indeterminate ring and bar storyboards repeat forever, as do the
- * three dot storyboards.
+ * the progress already drawn, which each indicator keeps in two fields, so they move forward or
+ * back from the last value rather than from zero. Changing the variant, the determinate mode or
+ * the ring size resets those fields. Indeterminate ring and bar storyboards repeat forever, as do
+ * the three dot storyboards.
  */
 using Adobe.SpectrumComponents.Utils;
 using System;
+using System.Globalization;
 using System.Linq;
 using Windows.Foundation;
 using Windows.UI.Xaml;
@@ -39,9 +40,9 @@ namespace Adobe.SpectrumComponents.Controls
         private double progressStatusPercentage = 1.0;
         /// <summary>
         /// Copy of IsDeterminate written by UpdateDeterminateInfo; change callbacks run only when a
-        /// value changes, so this initializer stays until then.
+        /// value changes, so this initializer matches the property's default, false.
         /// </summary>
-        private bool isDeterminateVariant = true;
+        private bool isDeterminateVariant = false;
         /// <summary>
         /// Ring radius in pixels used for every arc point; arcs are centred on (ringSize,
         /// ringSize). ConfigureRing recomputes it only for outer sizes 16, 32 and 64.
@@ -126,10 +127,9 @@ namespace Adobe.SpectrumComponents.Controls
 
             uiElement.isDeterminateVariant = (bool) e.NewValue;
             
-            // Both progress fields are static, so this reset reaches every instance; the next
-            // determinate run starts from zero.
-            linePercentageAlreadyDone = 0.0;
-            ringPercentageAlreadyDone = 0.0;
+            // The next determinate run of this indicator starts from zero.
+            uiElement.linePercentageAlreadyDone = 0.0;
+            uiElement.ringPercentageAlreadyDone = 0.0;
 
             if (uiElement.shapeVariant == (int)AIndicatorVariant.AIndicatorVariantDots)
                 return;
@@ -219,8 +219,9 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
 
             // Arc points depend on ringSize, so the determinate arc is redrawn from zero at the
-            // new size.
-            ringPercentageAlreadyDone = 0.0;
+            // new size, once the running storyboard is stopped.
+            uiElement.ringPercentageAlreadyDone = 0.0;
+            uiElement.ResetStoryBoard();
 
             ConfigureRing(uiElement, uiElement.ringSizeInfo);
         }
@@ -245,8 +246,9 @@ namespace Adobe.SpectrumComponents.Controls
             if (uiElement.shapeVariant == (int)AIndicatorVariant.AIndicatorVariantDots)
                 return;
 
-            // ConfigureLine ends in the line animation path directly, not through the variant
-            // switch in ConfigureParamsAndNotify.
+            // ConfigureLine restarts the current variant, so the running storyboard is stopped
+            // first.
+            uiElement.ResetStoryBoard();
             ConfigureLine(uiElement, uiElement.lineHeightInfo);
 
         }
@@ -274,8 +276,8 @@ namespace Adobe.SpectrumComponents.Controls
             // ConfigureParamsAndNotify shows only the chosen one.
             uiElement.CollapseAllShapeVariants();
             uiElement.ResetStoryBoard();
-            linePercentageAlreadyDone = 0.0;
-            ringPercentageAlreadyDone = 0.0;
+            uiElement.linePercentageAlreadyDone = 0.0;
+            uiElement.ringPercentageAlreadyDone = 0.0;
             ConfigureParamsAndNotify(ref uiElement);
         }
 
@@ -293,7 +295,7 @@ namespace Adobe.SpectrumComponents.Controls
             uiElement.TheProgressBarIndeterminateLowerBorder.CornerRadius = new CornerRadius(size / 2);
             uiElement.TheProgressBarIndeterminateupperBorder.CornerRadius = new CornerRadius(size / 2);
 
-            ConfigureLineParamsAndNotify(ref uiElement);
+            ConfigureParamsAndNotify(ref uiElement);
         }
 
         /// <summary>
@@ -439,11 +441,10 @@ namespace Adobe.SpectrumComponents.Controls
         #region DETERMINATE
 
         /// <summary>
-        /// Fraction of the bar already drawn. It is static and shared by all instances;
-        /// AnimateLineForward and AnimateLineBackward set it to the target after building their
-        /// frames.
+        /// Fraction of this indicator's bar already drawn; AnimateLineForward and
+        /// AnimateLineBackward set it to the target after building their frames.
         /// </summary>
-        private static double linePercentageAlreadyDone = 0.0;
+        private double linePercentageAlreadyDone = 0.0;
 
         private void StartProgressLineDeterminate(double progressPercentage)
         {
@@ -664,10 +665,10 @@ namespace Adobe.SpectrumComponents.Controls
         #region DETERMINATE
 
         /// <summary>
-        /// Fraction of the ring already drawn. It is static and shared by all instances, and stays
-        /// below 1 because the animations store at most 0.9999.
+        /// Fraction of this indicator's ring already drawn. It stays below 1 because the animations
+        /// store at most 0.9999.
         /// </summary>
-        private static double ringPercentageAlreadyDone = 0.0;
+        private double ringPercentageAlreadyDone = 0.0;
 
         private void StartProgressRingDeterminate(double progressPercentage)
         {
@@ -812,6 +813,7 @@ namespace Adobe.SpectrumComponents.Controls
             }
 
             discreteObjectKeyFrame.Value = String.Format(
+                CultureInfo.InvariantCulture,
                 formattedString,
                 localStartPoint.X,
                 localStartPoint.Y,
@@ -891,6 +893,7 @@ namespace Adobe.SpectrumComponents.Controls
                     Math.Sin(Math.PI * (double) (270 + frame) / (double) 180) * this.ringSize + (double) (this.ringSize));
 
                 discreteObjectKeyFrame.Value = String.Format(
+                    CultureInfo.InvariantCulture,
                     "m {0},{1} A {2},{2} 0 0 1 {3},{4} ",
                     computedEndPoint.X,
                     computedEndPoint.Y,
@@ -922,6 +925,7 @@ namespace Adobe.SpectrumComponents.Controls
                 if (frame < 360)
                 {
                     discreteObjectKeyFrame.Value = String.Format(
+                        CultureInfo.InvariantCulture,
                         "m {0},{1} A {2},{2} 0 0 1 {3},{4} ",
                         prevEndPoint.X,
                         prevEndPoint.Y,
@@ -933,6 +937,7 @@ namespace Adobe.SpectrumComponents.Controls
                 else
                 {
                     discreteObjectKeyFrame.Value = String.Format(
+                        CultureInfo.InvariantCulture,
                         "m {0},{1} A {2},{2} 0 0 1 {3},{4} ",
                         computedEndPoint.X,
                         computedEndPoint.Y,
@@ -992,6 +997,7 @@ namespace Adobe.SpectrumComponents.Controls
                     }
 
                     discreteObjectKeyFrame.Value = String.Format(
+                        CultureInfo.InvariantCulture,
                         formattedString,
                         localStartPoint.X,
                         localStartPoint.Y,
@@ -1031,6 +1037,7 @@ namespace Adobe.SpectrumComponents.Controls
                     }
 
                     discreteObjectKeyFrame.Value = String.Format(
+                        CultureInfo.InvariantCulture,
                         formatted2String,
                         localEndPoint.X,
                         localEndPoint.Y,

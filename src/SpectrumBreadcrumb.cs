@@ -1,7 +1,7 @@
 /*
  * A breadcrumb trail held as a list of strings in which index 0 is the top entry. Pushing inserts
- * at the front, popping removes from the front, and selecting an index writes that entry into the
- * front slot before raising ItemSelected. The constructor creates an observable vector and listens
+ * at the front, popping removes from the front, and selecting an index pops the entries above that
+ * entry before raising ItemSelected. The constructor creates an observable vector and listens
  * for its changes before storing it in the Items dependency property, and only a full reset of the
  * vector is acted on.
  */
@@ -122,9 +122,12 @@ namespace Adobe.SpectrumComponents.Controls
             var currentItem = Items[index];
 
             // The selected entry is read before removal, since removing index 0 shifts later
-            // indices. Index 0 is then overwritten with it while positions 1 onward are untouched,
-            // and index is not range-checked.
-            Items.RemoveAt(0);
+            // indices. The entries above it and the entry itself are removed from the front, and
+            // it goes back on top, so it ends the trail; index is not range-checked.
+            for (var i = 0; i <= index; i++)
+            {
+                Items.RemoveAt(0);
+            }
             Items.Insert(0, currentItem);
 
             SetValue(SelectedIndexProperty, index);

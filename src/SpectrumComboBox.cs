@@ -45,8 +45,17 @@ namespace Adobe.SpectrumComponents.Controls
         private static readonly DependencyProperty TextValueProperty = DependencyProperty.Register(nameof(TextValue), typeof(string), typeof(SpectrumComboBox), new PropertyMetadata(null, (d, e) => (d as SpectrumComboBox).OnTextValueChanged()));
         /// <summary>
         /// Identifies the SpectrumComboBox.Formatter dependency property.
+        /// A change after OnApplyTemplate is handed on to the text field, as OnApplyTemplate hands on
+        /// the value it finds.
         /// </summary>
-        private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register(nameof(Formatter), typeof(ISpectrumTextFieldFormatter), typeof(SpectrumComboBox), new PropertyMetadata(null));
+        private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register(nameof(Formatter), typeof(ISpectrumTextFieldFormatter), typeof(SpectrumComboBox), new PropertyMetadata(null, (d, e) =>
+        {
+            var comboBox = (SpectrumComboBox)d;
+            if (comboBox.textField != null)
+            {
+                comboBox.textField.Formatter = comboBox.Formatter;
+            }
+        }));
 
         /// <summary>
         /// Identifies the SpectrumComboBox.IsQuiet dependency property.
@@ -469,10 +478,10 @@ namespace Adobe.SpectrumComponents.Controls
                 // Whole items that fit, e.g. a 160 viewport with 32-high options gives 5.
                 var visibleItems = (int)(scrollViewer.ViewportHeight / itemHeight);
                 var selectedIndex = this.SelectedIndex >= 0 ? this.SelectedIndex : 0;
-                if (selectedIndex > visibleItems)
+                if (selectedIndex >= visibleItems)
                 {
                     // Example: index 8 with 5 visible gives 32 × 4 = 128, so item 8 is the last
-                    // visible row.
+                    // visible row; index 5 gives 32, so item 5 is.
                     offset = itemHeight * (selectedIndex - visibleItems + 1);                   
                 }
 

@@ -440,10 +440,10 @@ namespace Adobe.SpectrumComponents.Controls
                 // and a viewport of 160, pageHeight is 5.
                 int pageHeight = (int)(scrollViewer.ViewportHeight / lineHeight);
                 double currentIndex = (SelectedIndex >= 0) ? SelectedIndex : 0;
-                if (currentIndex > pageHeight)
+                if (currentIndex >= pageHeight)
                 {
                     // This scrolls so the selected row sits near the bottom. With pageHeight 5 and
-                    // SelectedIndex 8, the offset is 32 * (8 - 5 + 1) = 128. An index of 5 or less
+                    // SelectedIndex 8, the offset is 32 * (8 - 5 + 1) = 128. An index below 5
                     // keeps the offset at 0.
                     viewOffset = lineHeight * (currentIndex - pageHeight + 1);
                 }

@@ -312,9 +312,10 @@ namespace Adobe.SpectrumComponents.Controls
         }
         private void OnSpectrumThemeChanged(object sender, RoutedEventArgs e)
         {
-            // Loads the base style from the current theme resources; assigning Style causes the
-            // template to be applied again with the new resources.
-            this.Style = ThemeResources.GetValue("SpectrumTextFieldBaseStyle") as Style;
+            // Loads the style that the flags pick from the current theme resources, as a flag
+            // change does, and repaints the state on the new template's parts.
+            UpdateStyle();
+            UpdateState();
         }
         /// <summary>
         /// When focus came from the keyboard, this leaves the keyboard-focused visual state.

@@ -4,7 +4,8 @@
  * whose tick calls Dismiss. Dismiss clears IsShown, stops the timer, closes the popup and raises
  * Dismissed. The template parts are looked up in OnApplyTemplate, and until then the positioning
  * and styling methods return early. The isDirty flag decides whether UpdateAlignment lays the
- * message and action button out again: content and type changes set it, and dismissal clears it.
+ * message and action button out again: content and type changes set it, and a shown toast's
+ * positioning clears it once the layout is done.
  */
 using Adobe.SpectrumComponents.Utils;
 using System;
@@ -100,9 +101,6 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 rootPopup.IsOpen = false;
             }
-            // With the flag cleared, the next Show skips the single- or multi-line relayout unless
-            // the content or Type changes in between.
-            isDirty = false;
             // Raised even when the template was never applied and there was no popup to close.
             Dismissed?.Invoke(this, new RoutedEventArgs());
         }
@@ -283,6 +281,9 @@ namespace Adobe.SpectrumComponents.Controls
                 rootPopup.IsOpen = true;
                 rootPopup.UpdateLayout();
                 UpdateAlignment();
+                // With the flag cleared, the next positioning skips the single- or multi-line
+                // relayout unless the content or Type changes in between.
+                isDirty = false;
             }
 
             // The popup's offsets are relative to where the popup itself sits, so its origin in

@@ -1,8 +1,13 @@
 /*
  * Tells the controls when the app switches the Spectrum theme or scale, so they can reload their
- * styles, and answers which scale is in use.
+ * styles, and answers which scale is in use. The controls subscribe when they are created and
+ * never unsubscribe, so each handler is held only as long as the object it runs on: a control
+ * that the app drops can still be collected, and its handlers go with it. An app that listens too
+ * subscribes a method of an object it keeps.
  */
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 
 namespace Adobe.SpectrumComponents.Utils
@@ -24,14 +29,31 @@ namespace Adobe.SpectrumComponents.Utils
         private static ScaleTypeEnum scale = ScaleTypeEnum.Desktop;
 
         /// <summary>
+        /// The handlers of each event, listed under the object each one runs on; the table keeps
+        /// no such object alive. A static handler, which runs on none, is listed under
+        /// staticHandlersKey.
+        /// </summary>
+        private static readonly ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> themeHandlers = new ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>>();
+        private static readonly ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> scaleHandlers = new ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>>();
+        private static readonly object staticHandlersKey = new object();
+
+        /// <summary>
         /// Occurs when the app has switched the theme.
         /// </summary>
-        public static event EventHandler<RoutedEventArgs> ThemeChanged;
+        public static event EventHandler<RoutedEventArgs> ThemeChanged
+        {
+            add => Subscribe(themeHandlers, value);
+            remove => Unsubscribe(themeHandlers, value);
+        }
 
         /// <summary>
         /// Occurs when the app has switched the scale.
         /// </summary>
-        public static event EventHandler<RoutedEventArgs> ScaleChanged;
+        public static event EventHandler<RoutedEventArgs> ScaleChanged
+        {
+            add => Subscribe(scaleHandlers, value);
+            remove => Unsubscribe(scaleHandlers, value);
+        }
 
         /// <summary>
         /// Gets the scale in use.
@@ -47,7 +69,7 @@ namespace Adobe.SpectrumComponents.Utils
         public static void SetSpectrumScale(ScaleTypeEnum value)
         {
             scale = value;
-            ScaleChanged?.Invoke(null, new RoutedEventArgs());
+            Raise(scaleHandlers);
         }
 
         /// <summary>
@@ -55,7 +77,42 @@ namespace Adobe.SpectrumComponents.Utils
         /// </summary>
         public static void NotifyThemeChanged()
         {
-            ThemeChanged?.Invoke(null, new RoutedEventArgs());
+            Raise(themeHandlers);
+        }
+
+        private static void Subscribe(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers, EventHandler<RoutedEventArgs> handler)
+        {
+            if (handler != null)
+            {
+                handlers.GetOrCreateValue(handler.Target ?? staticHandlersKey).Add(handler);
+            }
+        }
+
+        private static void Unsubscribe(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers, EventHandler<RoutedEventArgs> handler)
+        {
+            if (handler != null && handlers.TryGetValue(handler.Target ?? staticHandlersKey, out var list))
+            {
+                list.Remove(handler);
+            }
+        }
+
+        /// <summary>
+        /// Calls every handler whose object is still alive; one subscribed during the call waits
+        /// for the next change.
+        /// </summary>
+        private static void Raise(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers)
+        {
+            var args = new RoutedEventArgs();
+            var current = new List<EventHandler<RoutedEventArgs>>();
+            foreach (KeyValuePair<object, List<EventHandler<RoutedEventArgs>>> entry in handlers)
+            {
+                current.AddRange(entry.Value);
+            }
+
+            foreach (var handler in current)
+            {
+                handler(null, args);
+            }
         }
     }
 }
