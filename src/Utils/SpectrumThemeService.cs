@@ -7,8 +7,8 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
+using HandlerTable = System.Runtime.CompilerServices.ConditionalWeakTable<object, System.Collections.Generic.List<System.EventHandler<Windows.UI.Xaml.RoutedEventArgs>>>;
 
 namespace Adobe.SpectrumComponents.Utils
 {
@@ -33,8 +33,8 @@ namespace Adobe.SpectrumComponents.Utils
         /// no such object alive. A static handler, which runs on none, is listed under
         /// staticHandlersKey.
         /// </summary>
-        private static readonly ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> themeHandlers = new ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>>();
-        private static readonly ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> scaleHandlers = new ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>>();
+        private static readonly HandlerTable themeHandlers = new HandlerTable();
+        private static readonly HandlerTable scaleHandlers = new HandlerTable();
         private static readonly object staticHandlersKey = new object();
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Adobe.SpectrumComponents.Utils
             Raise(themeHandlers);
         }
 
-        private static void Subscribe(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers, EventHandler<RoutedEventArgs> handler)
+        private static void Subscribe(HandlerTable handlers, EventHandler<RoutedEventArgs> handler)
         {
             if (handler != null)
             {
@@ -88,7 +88,7 @@ namespace Adobe.SpectrumComponents.Utils
             }
         }
 
-        private static void Unsubscribe(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers, EventHandler<RoutedEventArgs> handler)
+        private static void Unsubscribe(HandlerTable handlers, EventHandler<RoutedEventArgs> handler)
         {
             if (handler != null && handlers.TryGetValue(handler.Target ?? staticHandlersKey, out var list))
             {
@@ -100,11 +100,11 @@ namespace Adobe.SpectrumComponents.Utils
         /// Calls every handler whose object is still alive; one subscribed during the call waits
         /// for the next change.
         /// </summary>
-        private static void Raise(ConditionalWeakTable<object, List<EventHandler<RoutedEventArgs>>> handlers)
+        private static void Raise(HandlerTable handlers)
         {
             var args = new RoutedEventArgs();
             var current = new List<EventHandler<RoutedEventArgs>>();
-            foreach (KeyValuePair<object, List<EventHandler<RoutedEventArgs>>> entry in handlers)
+            foreach (var entry in handlers)
             {
                 current.AddRange(entry.Value);
             }
