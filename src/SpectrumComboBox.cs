@@ -48,14 +48,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// A change after OnApplyTemplate is handed on to the text field, as OnApplyTemplate hands on
         /// the value it finds.
         /// </summary>
-        private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register(nameof(Formatter), typeof(ISpectrumTextFieldFormatter), typeof(SpectrumComboBox), new PropertyMetadata(null, (d, e) =>
-        {
-            var comboBox = (SpectrumComboBox)d;
-            if (comboBox.textField != null)
-            {
-                comboBox.textField.Formatter = comboBox.Formatter;
-            }
-        }));
+        private static readonly DependencyProperty FormatterProperty = DependencyProperty.Register(nameof(Formatter), typeof(ISpectrumTextFieldFormatter), typeof(SpectrumComboBox), new PropertyMetadata(null, (d, e) => (d as SpectrumComboBox).OnFormatterChanged()));
 
         /// <summary>
         /// Identifies the SpectrumComboBox.IsQuiet dependency property.
@@ -430,6 +423,14 @@ namespace Adobe.SpectrumComponents.Controls
         private void OnTextValueChanged()
         {
             UpdateTextField();
+        }
+
+        private void OnFormatterChanged()
+        {
+            if (textField != null)
+            {
+                textField.Formatter = this.Formatter;
+            }
         }
 
         protected override void OnGotFocus(RoutedEventArgs e)
