@@ -589,7 +589,7 @@ namespace Adobe.SpectrumComponents.Controls
 
 
             // Animation 1
-            for (double frame = 0; frame <= (animation1Length); frame += 0.1)
+            for (double frame = 0; frame <= animation1Length; frame += 0.1)
             {
                 // Section 1, frames 0 to 40 in 0.1 steps: the clip grows from the left edge with
                 // width frame × 2.875, reaching 115 pixels at about 0.374 s.
@@ -604,7 +604,7 @@ namespace Adobe.SpectrumComponents.Controls
                 progressAnimation.KeyFrames.Add(discreteObjectKeyFrame);
             }
             // Animation 2 start
-            for (double frame = animation1Length + 1; frame <= (animation2End); frame += 0.01)
+            for (double frame = animation1Length + 1; frame <= animation2End; frame += 0.01)
             {
                 // Section 2, frames 41 to 50 in 0.01 steps: the left edge moves to (frame − 40) ×
                 // 2.875 while the width keeps growing; frame 45 gives x 14.375 and width 129.375.
@@ -796,8 +796,8 @@ namespace Adobe.SpectrumComponents.Controls
         {
             var localStartPoint = new Point(this.ringSize, 0);
             var computedEndPoint = new Point(
-                Math.Cos(Math.PI * (Double)(270 + frameNum) / (Double)180) * ringSize + (Double)(ringSize),
-                Math.Sin(Math.PI * (Double)(270 + frameNum) / (Double)180) * ringSize + (Double)(ringSize));
+                Math.Cos(Math.PI * (270 + frameNum) / 180) * ringSize + ringSize,
+                Math.Sin(Math.PI * (270 + frameNum) / 180) * ringSize + ringSize);
 
             String formattedString;
 
@@ -889,8 +889,8 @@ namespace Adobe.SpectrumComponents.Controls
                 discreteObjectKeyFrame.KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromSeconds(frame * 0.00556));
 
                 var computedEndPoint = new Point(
-                    Math.Cos(Math.PI * (double) (270 + frame) / (double) 180) * this.ringSize + (double) (this.ringSize),
-                    Math.Sin(Math.PI * (double) (270 + frame) / (double) 180) * this.ringSize + (double) (this.ringSize));
+                    Math.Cos(Math.PI * (270 + frame) / 180) * this.ringSize + this.ringSize,
+                    Math.Sin(Math.PI * (270 + frame) / 180) * this.ringSize + this.ringSize);
 
                 discreteObjectKeyFrame.Value = String.Format(
                     CultureInfo.InvariantCulture,
@@ -904,21 +904,20 @@ namespace Adobe.SpectrumComponents.Controls
                 progressAnimation.KeyFrames.Add(discreteObjectKeyFrame);
             }
 
-            Point pt2 = new Point(
-                Math.Cos(Math.PI * (double) (315) / (double) 180) * this.ringSize + (double) (this.ringSize),
-                Math.Sin(Math.PI * (double) (315) / (double) 180) * this.ringSize + (double) (this.ringSize));
+            Point prevEndPoint = new Point(
+                Math.Cos(Math.PI * 315 / 180) * this.ringSize + this.ringSize,
+                Math.Sin(Math.PI * 315 / 180) * this.ringSize + this.ringSize);
 
             // prevEndPoint stays at the 315° point for every frame of the second phase.
-            Point prevEndPoint = pt2;
-            for (int frame = 315; frame <= (360); frame++)
+            for (int frame = 315; frame <= 360; frame++)
             {
                 var discreteObjectKeyFrame = new DiscreteObjectKeyFrame();
                 discreteObjectKeyFrame.KeyTime =
                     KeyTime.FromTimeSpan(TimeSpan.FromSeconds((frame - 315) * 0.01087 + 0.5004));
 
                 var computedEndPoint = new Point(
-                    Math.Cos(Math.PI * (double) frame / (double) 180) * this.ringSize + (double) (this.ringSize),
-                    Math.Sin(Math.PI * (double) frame / (double) 180) * this.ringSize + (double) (this.ringSize));
+                    Math.Cos(Math.PI * frame / 180) * this.ringSize + this.ringSize,
+                    Math.Sin(Math.PI * frame / 180) * this.ringSize + this.ringSize);
 
                 // At frame 360 the start and end points are equal, so the last keyframe draws no
                 // arc before the loop repeats.
@@ -971,19 +970,16 @@ namespace Adobe.SpectrumComponents.Controls
             Point localEndPoint = new Point(this.ringSize * 2, this.ringSize);
 
 
-            for (int frame = 0; frame <= (585); frame++)
+            for (int frame = 0; frame <= 585; frame++)
             {
                 if (frame < 315)
                 {
 
                     var discreteObjectKeyFrame = new DiscreteObjectKeyFrame();
-                    discreteObjectKeyFrame.KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromSeconds((frame) * 0.0015873));
-                    var computedEndPoint = new Point(
-                        Math.Cos(Math.PI * (double) (270 + frame + 90) / (double) 180) * this.ringSize +
-                        (double) (this.ringSize),
-                        Math.Sin(Math.PI * (double) (270 + frame + 90) / (double) 180) * this.ringSize +
-                        (double) (this.ringSize));
-                    localEndPoint = computedEndPoint;
+                    discreteObjectKeyFrame.KeyTime = KeyTime.FromTimeSpan(TimeSpan.FromSeconds(frame * 0.0015873));
+                    localEndPoint = new Point(
+                        Math.Cos(Math.PI * (270 + frame + 90) / 180) * this.ringSize + this.ringSize,
+                        Math.Sin(Math.PI * (270 + frame + 90) / 180) * this.ringSize + this.ringSize);
 
                     string formattedString;
                     // The large-arc flag turns to 1 once the growing arc passes 180 degrees.
@@ -1012,17 +1008,13 @@ namespace Adobe.SpectrumComponents.Controls
                     var discreteObjectKeyFrame = new DiscreteObjectKeyFrame();
                     discreteObjectKeyFrame.KeyTime =
                         KeyTime.FromTimeSpan(TimeSpan.FromSeconds((frame - 315) * 0.001852 + 0.5004));
-                    var computed2StartPoint = new Point(
-                        Math.Cos(5.497787143782138) * this.ringSize + (double) (this.ringSize),
-                        Math.Sin(5.497787143782138) * this.ringSize + (double) (this.ringSize));
-                    localStartPoint = computed2StartPoint;
+                    localStartPoint = new Point(
+                        Math.Cos(5.497787143782138) * this.ringSize + this.ringSize,
+                        Math.Sin(5.497787143782138) * this.ringSize + this.ringSize);
 
-                    var computedEndPoint = new Point(
-                        Math.Cos(Math.PI * (double) (270 + frame - 225) / (double) 180) * this.ringSize +
-                        (double) (this.ringSize),
-                        Math.Sin(Math.PI * (double) (270 + frame - 225) / (double) 180) * this.ringSize +
-                        (double) (this.ringSize));
-                    localEndPoint = computedEndPoint;
+                    localEndPoint = new Point(
+                        Math.Cos(Math.PI * (270 + frame - 225) / 180) * this.ringSize + this.ringSize,
+                        Math.Sin(Math.PI * (270 + frame - 225) / 180) * this.ringSize + this.ringSize);
 
                     string formatted2String;
                     // In the second phase the large-arc flag stays 1 up to frame 450, then 0 as
