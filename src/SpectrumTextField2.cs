@@ -398,24 +398,24 @@ namespace Adobe.SpectrumComponents.Controls
             }
 
             // The theme resource must be a Thickness, or the cast throws. For example, a PaddingX
-            // left of 12 gives a = 11; a3 is 4 on the Desktop scale and 2 otherwise, so a
-            // non-quiet Default field on Desktop gets the margin (11, 0, 11, 4).
-            double a = ((Thickness)Utils.ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsPaddingX")).Left - 1;
-            double a2 = 2 + 1;
-            double a3 = Utils.SpectrumThemeService.GetSpectrumScale() == ScaleTypeEnum.Desktop ? 4 : 2;
+            // left of 12 gives horizontalMargin = 11; bottomMargin is 4 on the Desktop scale and 2
+            // otherwise, so a non-quiet Default field on Desktop gets the margin (11, 0, 11, 4).
+            double horizontalMargin = ((Thickness)Utils.ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsPaddingX")).Left - 1;
+            double quietBottomMargin = 3;
+            double bottomMargin = Utils.SpectrumThemeService.GetSpectrumScale() == ScaleTypeEnum.Desktop ? 4 : 2;
 
             switch (State)
             {
                 case FieldValidationState.Default:
                     // A quiet field only gets a bottom margin of 3. Valid and Error drop the right
                     // margin to 0, so the same example becomes (11, 0, 0, 4).
-                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, a2) : new Thickness(a, 0.0f, a, a3);
+                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, quietBottomMargin) : new Thickness(horizontalMargin, 0.0f, horizontalMargin, bottomMargin);
                     break;
                 case FieldValidationState.Valid:
-                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, a2) : new Thickness(a, 0.0f, 0.0f, a3);
+                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, quietBottomMargin) : new Thickness(horizontalMargin, 0.0f, 0.0f, bottomMargin);
                     break;
                 case FieldValidationState.Error:
-                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, a2) : new Thickness(a, 0.0f, 0.0f, a3);
+                    content.Margin = IsQuiet ? new Thickness(0.0f, 0.0f, 0.0f, quietBottomMargin) : new Thickness(horizontalMargin, 0.0f, 0.0f, bottomMargin);
                     break;
                 default:
                     break;
