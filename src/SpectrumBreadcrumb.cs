@@ -79,9 +79,8 @@ namespace Adobe.SpectrumComponents.Controls
 
             // The handler is attached before the vector is assigned, so changes are observed from
             // the moment Items is set.
-            var v = new VectorChangedEventHandler<string>(OnMyVectorChanged);
             var items = new ObservableVector<string>();
-            items.VectorChanged += v;
+            items.VectorChanged += OnItemsVectorChanged;
             Items = items;
         }
         #endregion
@@ -144,7 +143,7 @@ namespace Adobe.SpectrumComponents.Controls
     /// </summary>
     /// <param name="sender">The IObservableVector</param>
     /// <param name="e">The event data</param>
-    private void OnMyVectorChanged(IObservableVector<string> sender, IVectorChangedEventArgs e)
+    private void OnItemsVectorChanged(IObservableVector<string> sender, IVectorChangedEventArgs e)
     {
         // Inserts and removals from PushItem, PopItem and SelectIndex pass through without action;
         // only a Reset writes the current Items back into ItemsProperty.
