@@ -233,8 +233,8 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void InsertTriangle()
         {
-            var overlayPos = (this.Target.TransformToVisual(Window.Current.Content).TransformPoint(new Point(0, 0)));
-            var tooltipPos = (this.TransformToVisual(Window.Current.Content).TransformPoint(new Point(0, 0)));
+            var overlayPos = this.Target.TransformToVisual(Window.Current.Content).TransformPoint(new Point(0, 0));
+            var tooltipPos = this.TransformToVisual(Window.Current.Content).TransformPoint(new Point(0, 0));
 
             // Tip width is the triangle's base along the tooltip edge, and tip height is its depth
             // into the panel.
@@ -247,12 +247,12 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 case FlyoutPlacementMode.Bottom:
                     var fromSideX = tooltipPos.X - overlayPos.X;
-                    // X1 is the target's horizontal centre measured from the tooltip's left edge;
-                    // with the target at 200 and 80 wide and the tooltip at 180, X1 is 40 + 20 =
-                    // 60. If X1 lies past the tooltip's width, the tip is centred on the panel
+                    // targetCentreX is the target's horizontal centre measured from the tooltip's left
+                    // edge; with the target at 200 and 80 wide and the tooltip at 180, it is 40 + 20 =
+                    // 60. If it lies past the tooltip's width, the tip is centred on the panel
                     // instead.
-                    var X1 = (this.Target.ActualWidth / 2) - fromSideX;
-                    var startPointX = X1 > this.ActualWidth ? this.rootPanel.ActualWidth / 2 : X1;
+                    var targetCentreX = (this.Target.ActualWidth / 2) - fromSideX;
+                    var startPointX = targetCentreX > this.ActualWidth ? this.rootPanel.ActualWidth / 2 : targetCentreX;
                     // The apex is on the top edge with the base below it, so the arrow points up
                     // at the target above.
                     points = new PointCollection
@@ -264,11 +264,11 @@ namespace Adobe.SpectrumComponents.Controls
                     break;
                 case FlyoutPlacementMode.Left:
 
-                    // The same centring on the vertical axis: Y1 is the target's vertical centre
-                    // measured from the tooltip's top.
+                    // The same centring on the vertical axis: targetCentreY is the target's vertical
+                    // centre measured from the tooltip's top.
                     var fromTopY = tooltipPos.Y - overlayPos.Y;
-                    var Y1 = (this.Target.ActualHeight / 2) - fromTopY;
-                    var startPointY = Y1 > this.ActualHeight ? this.rootPanel.ActualHeight / 2 : Y1;
+                    var targetCentreY = (this.Target.ActualHeight / 2) - fromTopY;
+                    var startPointY = targetCentreY > this.ActualHeight ? this.rootPanel.ActualHeight / 2 : targetCentreY;
                     // The apex is on the panel's right edge and the base is tipHeight inside,
                     // pointing at the target to the right.
                     points = new PointCollection
@@ -280,8 +280,8 @@ namespace Adobe.SpectrumComponents.Controls
                     break;
                 case FlyoutPlacementMode.Right:
                     fromTopY = tooltipPos.Y - overlayPos.Y;
-                    Y1 = (this.Target.ActualHeight / 2) - fromTopY;
-                    startPointY = Y1 > this.ActualHeight ? this.rootPanel.ActualHeight / 2 : Y1;
+                    targetCentreY = (this.Target.ActualHeight / 2) - fromTopY;
+                    startPointY = targetCentreY > this.ActualHeight ? this.rootPanel.ActualHeight / 2 : targetCentreY;
                     // The mirror of the Left case, with the apex on the left edge pointing at the
                     // target to the left.
                     points = new PointCollection
@@ -293,8 +293,8 @@ namespace Adobe.SpectrumComponents.Controls
                     break;
                 case FlyoutPlacementMode.Top:
                     fromSideX = tooltipPos.X - overlayPos.X;
-                    X1 = (this.Target.ActualWidth / 2) - fromSideX;
-                    startPointX = X1 > this.ActualWidth ? this.rootPanel.ActualWidth / 2 : X1;
+                    targetCentreX = (this.Target.ActualWidth / 2) - fromSideX;
+                    startPointX = targetCentreX > this.ActualWidth ? this.rootPanel.ActualWidth / 2 : targetCentreX;
                     // The apex is on the bottom edge and the base is tipHeight above it, pointing
                     // down at the target below.
                     points = new PointCollection
