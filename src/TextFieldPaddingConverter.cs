@@ -25,13 +25,13 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The parameter is compared as a string: only the exact text "False" selects the
             // default field, and any other value, including null, takes the quiet branch.
-            string p = (string)parameter;
+            string isQuietText = (string)parameter;
 
             var left = 0.0;
             var right = 0.0;
 
             // Textbox
-            if (p == "False") // default
+            if (isQuietText == "False") // default
             {
                 left = ((Thickness)Utils.ThemeResources.GetValue("SpectrumTextfieldDefaultDimensionsIconMarginLeft")).Left;
                 var border = (Thickness)Utils.ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderSize");
@@ -53,10 +53,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // ConvertBack adds the parameter to the value; both must be boxed doubles, or the
             // casts throw InvalidCastException.
-            double num = (double)value;
-            double addValue = (double)parameter;
-
-            return num + addValue;
+            return (double)value + (double)parameter;
         }
     }
 }

@@ -56,10 +56,7 @@ namespace Adobe.SpectrumComponents.Controls
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
             // Adds the parameter to the value; both must be boxed doubles, or the casts throw.
-            double num = (double)value;
-            double addValue = (double)parameter;
-
-            return num + addValue;
+            return (double)value + (double)parameter;
         }
     }
 }

@@ -36,10 +36,7 @@ namespace Adobe.SpectrumComponents.Controls
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            double num = (double)value;
-            double addValue = (double)parameter;
-
-            return num + addValue;
+            return (double)value + (double)parameter;
         }
     }
 }
