@@ -47,12 +47,12 @@ namespace Adobe.SpectrumComponents.Controls
         /// Any change re-runs InitFillOffset, so the fill is laid out again at once for the new
         /// fill mode.
         /// </summary>
-        internal static readonly DependencyProperty FillTypeProperty = DependencyProperty.Register(
+        internal static readonly DependencyProperty FillOffsetProperty = DependencyProperty.Register(
             nameof(FillOffset),
             typeof(FillOffsetMode), typeof(SpectrumSlider),
             new PropertyMetadata(
                 FillOffsetMode.Left,
-                new PropertyChangedCallback(OnFillTypePropertyChanged)));
+                new PropertyChangedCallback(OnFillOffsetPropertyChanged)));
 
         /// <summary>
         /// Changing the placement re-runs UpdateStyle, which resets MinWidth and redirects the
@@ -180,7 +180,7 @@ namespace Adobe.SpectrumComponents.Controls
             (d as SpectrumSlider).UpdateStyle();
         }
 
-        private static void OnFillTypePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private static void OnFillOffsetPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             (d as SpectrumSlider).InitFillOffset();
         }
@@ -651,7 +651,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         public SliderVariant Variant { get => (SliderVariant)this.GetValue(VariantProperty); set => this.SetValue(VariantProperty, value); }
 
-        public FillOffsetMode FillOffset { get => (FillOffsetMode)this.GetValue(FillTypeProperty); set => this.SetValue(FillTypeProperty, value); }
+        public FillOffsetMode FillOffset { get => (FillOffsetMode)this.GetValue(FillOffsetProperty); set => this.SetValue(FillOffsetProperty, value); }
 
         public SolidColorBrush SliderBackground { get => (SolidColorBrush)this.GetValue(SliderBackgroundProperty); set => this.SetValue(SliderBackgroundProperty, value); }
 
