@@ -61,14 +61,14 @@ namespace Adobe.SpectrumComponents.Controls
         private Grid rule;
         private RelativePanel rootPanel;
         private SpectrumButton2 actionButton;
-        private TextBlock textBox;
+        private TextBlock toastMessage;
 
         DispatcherTimer _timer;
         public event EventHandler<RoutedEventArgs> Dismissed;
         public event EventHandler<RoutedEventArgs> Action;
 
         /// <summary>
-        /// default construtor
+        /// default constructor
         /// </summary>
         public SpectrumToast2()
         {
@@ -165,7 +165,7 @@ namespace Adobe.SpectrumComponents.Controls
             // message wraps onto several lines.
             RegisterPropertyChangedCallback(ContentProperty, new DependencyPropertyChangedCallback(ContentChangedCallback));
 
-            textBox = GetTemplateChild(PartToastMessage) as TextBlock;
+            toastMessage = GetTemplateChild(PartToastMessage) as TextBlock;
             
             actionButton = GetTemplateChild(PartActionButton) as SpectrumButton2;
 
@@ -225,7 +225,7 @@ namespace Adobe.SpectrumComponents.Controls
         {
             // The message counts as multi-line when its rendered height is greater than the
             // TextBlock's LineHeight.
-            if (textBox.ActualHeight > textBox.LineHeight)
+            if (toastMessage.ActualHeight > toastMessage.LineHeight)
             {
                 return true;
             }
@@ -242,15 +242,15 @@ namespace Adobe.SpectrumComponents.Controls
             // single-line message sits to the left of the button on one row.
             if (IsMultiLine())
             {
-                RelativePanel.SetLeftOf(textBox, null);
-                RelativePanel.SetBelow(actionButton, textBox);
+                RelativePanel.SetLeftOf(toastMessage, null);
+                RelativePanel.SetBelow(actionButton, toastMessage);
                 // Relayout here makes the popup's measured size reflect the new arrangement before
                 // PositionToast reads rootGrid's size.
                 rootPopup.UpdateLayout();
                 return;
             }
 
-            RelativePanel.SetLeftOf(textBox, actionButton);
+            RelativePanel.SetLeftOf(toastMessage, actionButton);
             RelativePanel.SetBelow(actionButton, null);
             rootPopup.UpdateLayout();
         }
@@ -268,7 +268,7 @@ namespace Adobe.SpectrumComponents.Controls
 
             // Nothing is positioned before the template parts exist or while the toast is hidden.
             // Changing the placement or offsets at those times only affects the next Show.
-            if (rootPopup == null || rootGrid == null || !IsShown || textBox == null)
+            if (rootPopup == null || rootGrid == null || !IsShown || toastMessage == null)
             {
                 // Current state doesn't warrant positioning the toast.
                 return;
@@ -311,7 +311,7 @@ namespace Adobe.SpectrumComponents.Controls
                     rootPopup.VerticalOffset = windowHeight - popupLocation.Y - edgeSpacing - rootGrid.ActualHeight + VerticalOffset;
                     // Puts the left edge 16 px from the window's left. With popup X 50 this gives
                     // 16-50 = -34.
-                    rootPopup.HorizontalOffset = (edgeSpacing) - popupLocation.X + HorizontalOffset;
+                    rootPopup.HorizontalOffset = edgeSpacing - popupLocation.X + HorizontalOffset;
                     break;
                 case LabelAlignment.Right:
                     rootPopup.VerticalOffset = windowHeight - popupLocation.Y - edgeSpacing - rootGrid.ActualHeight + VerticalOffset;
