@@ -196,8 +196,8 @@ namespace Adobe.SpectrumComponents.Controls
                 popup.Closed -= OnDropdownClosed;
                 popup.Closed += OnDropdownClosed;
             }
-            headerLeft = GetTemplateChild(PartHeaderContentTop) as TextBlock;
-            headerTop = GetTemplateChild(PartHeaderContentLeft) as TextBlock;
+            headerTop = GetTemplateChild(PartHeaderContentTop) as TextBlock;
+            headerLeft = GetTemplateChild(PartHeaderContentLeft) as TextBlock;
 
             if (dropdownButton != null)
             {
