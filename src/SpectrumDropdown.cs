@@ -437,15 +437,15 @@ namespace Adobe.SpectrumComponents.Controls
                 // the visible row count is computed.
                 scrollViewer.UpdateLayout();
                 // Counts whole rows that fit in the viewport. For example, with a row height of 32
-                // and a viewport of 160, pageHeight is 5.
-                int pageHeight = (int)(scrollViewer.ViewportHeight / lineHeight);
+                // and a viewport of 160, visibleRows is 5.
+                int visibleRows = (int)(scrollViewer.ViewportHeight / lineHeight);
                 double currentIndex = (SelectedIndex >= 0) ? SelectedIndex : 0;
-                if (currentIndex >= pageHeight)
+                if (currentIndex >= visibleRows)
                 {
-                    // This scrolls so the selected row sits near the bottom. With pageHeight 5 and
+                    // This scrolls so the selected row sits near the bottom. With visibleRows 5 and
                     // SelectedIndex 8, the offset is 32 * (8 - 5 + 1) = 128. An index below 5
                     // keeps the offset at 0.
-                    viewOffset = lineHeight * (currentIndex - pageHeight + 1);
+                    viewOffset = lineHeight * (currentIndex - visibleRows + 1);
                 }
                 // The last argument turns off animation, so the list is already at the offset when
                 // it appears.
