@@ -200,21 +200,21 @@ namespace Adobe.SpectrumComponents.Controls
             // The track's Width counts as 100 percent, so this is pixels per percent. It reads
             // Width, not ActualWidth, so the track needs an explicit width, and before the
             // template is applied progressTrack is null and this line throws
-            // NullReferenceException. With a 200-pixel track the rate is 2, and endVal 50 gives a
-            // target of 100 pixels, half the track.
-            var frameRate = progressTrack.Width / 100;
+            // NullReferenceException. With a 200-pixel track pixelsPerPercent is 2, and endVal 50
+            // gives a target of 100 pixels, half the track.
+            var pixelsPerPercent = progressTrack.Width / 100;
             // No From is set, so the animation starts from the indicator's current width. endVal
             // is a percentage of the track, not a value in the Minimum to Maximum range, and the
             // ProgressBar Value is left unchanged. EnableDependentAnimation is needed because
             // Width affects layout; without it the animation would not run.
             var animation = new DoubleAnimation
             {
-                To = (frameRate * endVal),
+                To = pixelsPerPercent * endVal,
                 Duration = TimeSpan.FromSeconds(duration),
                 EnableDependentAnimation = true
             };
 
-            Storyboard.SetTarget(animation, (DependencyObject)GetTemplateChild("ProgressBarIndicator"));
+            Storyboard.SetTarget(animation, GetTemplateChild("ProgressBarIndicator"));
             Storyboard.SetTargetProperty(animation, "Width");
 
             this.animateLoadingStoryboard.Children.Add(animation);
