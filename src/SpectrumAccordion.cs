@@ -130,8 +130,7 @@ namespace Adobe.SpectrumComponents.Controls
             // item at index i.
             foreach (SpectrumAccordionItem item in this.Items)
             {
-                object uTag = GetItemTag(item);
-                this.uniqueIDs.Add(uTag);
+                this.uniqueIDs.Add(GetItemTag(item));
             }
         }
 
