@@ -156,8 +156,7 @@ namespace Adobe.SpectrumComponents.Controls
         public bool SetDefaultFocus()
         {
             // Returns whether the programmatic focus request succeeded.
-            var focus = this.Focus(FocusState.Programmatic);
-            return focus;
+            return this.Focus(FocusState.Programmatic);
         }
 
         /// <summary>
@@ -444,12 +443,12 @@ namespace Adobe.SpectrumComponents.Controls
                 controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldDefaultStatesDefaultBorderColor") as SolidColorBrush;
                 // The hover border brush is recorded through SpectrumProperties on the control
                 // itself rather than on the grid.
-                SpectrumProperties.SetBorderHover(this, (ThemeResources.GetValue("SpectrumTextfieldDefaultStatesHoverBorderColor") as SolidColorBrush));
+                SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldDefaultStatesHoverBorderColor") as SolidColorBrush);
             }
             else
             {
                 controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldQuietStatesDefaultBorderColor") as SolidColorBrush;
-                SpectrumProperties.SetBorderHover(this, (ThemeResources.GetValue("SpectrumTextfieldQuietStatesHoverBorderColor") as SolidColorBrush));
+                SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldQuietStatesHoverBorderColor") as SolidColorBrush);
             }
 
             switch (State)
@@ -462,7 +461,7 @@ namespace Adobe.SpectrumComponents.Controls
                     // Error overrides both the normal and the hover border for quiet and non-quiet
                     // fields alike. Valid only shows its icon and keeps the border chosen above.
                     controlPanel.BorderBrush = ThemeResources.GetValue("SpectrumTextfieldErrorStatesDefaultBorderColor") as SolidColorBrush;
-                    SpectrumProperties.SetBorderHover(this, (ThemeResources.GetValue("SpectrumTextfieldErrorStatesHoverBorderColor") as SolidColorBrush));
+                    SpectrumProperties.SetBorderHover(this, ThemeResources.GetValue("SpectrumTextfieldErrorStatesHoverBorderColor") as SolidColorBrush);
                     break;
                 case FieldValidationState.Default:
                 default:
