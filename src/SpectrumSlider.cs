@@ -429,21 +429,21 @@ namespace Adobe.SpectrumComponents.Controls
                 return;
             }
 
-            double x;
+            double sideMargin;
 
             if (this.Orientation == Orientation.Horizontal)
             {
                 switch (this.FillOffset)
                 {
                     case FillOffsetMode.Left:
-                        x = Math.Max(0, this.GetThumbPosition());
-                        x = this.root.ActualWidth - x;
-                        this.fillRect.Margin = new Thickness(0, 0, x, 0);
+                        sideMargin = Math.Max(0, this.GetThumbPosition());
+                        sideMargin = this.root.ActualWidth - sideMargin;
+                        this.fillRect.Margin = new Thickness(0, 0, sideMargin, 0);
                         break;
 
                     case FillOffsetMode.Right:
-                        x = Math.Min(this.root.ActualWidth, (this.GetThumbPosition() + thumb.Width));
-                        this.fillRect.Margin = new Thickness(x, 0, 0, 0);
+                        sideMargin = Math.Min(this.root.ActualWidth, (this.GetThumbPosition() + thumb.Width));
+                        this.fillRect.Margin = new Thickness(sideMargin, 0, 0, 0);
                         break;
 
                     // Fills from the centre toward the thumb. With range 0–100, width 200 and
@@ -451,17 +451,17 @@ namespace Adobe.SpectrumComponents.Controls
                     // at 40 gives margin (56,0,100,0). A value exactly at the midpoint takes the
                     // second branch.
                     case FillOffsetMode.Center:
-                        x = this.GetThumbPosition();
+                        sideMargin = this.GetThumbPosition();
 
                         if ((this.Value - this.Minimum) > ((this.Maximum - this.Minimum) / 2))
                         {
-                            x = Math.Max(0, this.root.ActualWidth - x);
-                            this.fillRect.Margin = new Thickness(this.root.ActualWidth / 2, 0, x, 0);
+                            sideMargin = Math.Max(0, this.root.ActualWidth - sideMargin);
+                            this.fillRect.Margin = new Thickness(this.root.ActualWidth / 2, 0, sideMargin, 0);
                         }
                         else
                         {
-                            x = Math.Min(this.root.ActualWidth, x + this.thumb.Width);
-                            this.fillRect.Margin = new Thickness(x, 0, (this.root.ActualWidth / 2), 0);
+                            sideMargin = Math.Min(this.root.ActualWidth, sideMargin + this.thumb.Width);
+                            this.fillRect.Margin = new Thickness(sideMargin, 0, (this.root.ActualWidth / 2), 0);
                         }
 
                         break;
@@ -474,30 +474,30 @@ namespace Adobe.SpectrumComponents.Controls
                 switch (this.FillOffset)
                 {
                     case FillOffsetMode.Right:
-                        x = Math.Max(0, this.GetThumbPosition());
-                        x = this.root.ActualHeight - x;
-                        this.fillRect.Margin = new Thickness(0, 0, 0, x);
+                        sideMargin = Math.Max(0, this.GetThumbPosition());
+                        sideMargin = this.root.ActualHeight - sideMargin;
+                        this.fillRect.Margin = new Thickness(0, 0, 0, sideMargin);
                         break;
                     case FillOffsetMode.Left:
-                        x = Math.Min(this.root.ActualHeight, (this.GetThumbPosition() + thumb.Height));
-                        this.fillRect.Margin = new Thickness(0, x, 0, 0);
+                        sideMargin = Math.Min(this.root.ActualHeight, (this.GetThumbPosition() + thumb.Height));
+                        this.fillRect.Margin = new Thickness(0, sideMargin, 0, 0);
                         break;
 
                     case FillOffsetMode.Center:
-                        x = this.GetThumbPosition();
+                        sideMargin = this.GetThumbPosition();
 
                         // Above the midpoint, the fill runs from the thumb's bottom edge down to
                         // the centre line. Otherwise it runs from the centre line down to the
                         // thumb's top edge.
                         if ((this.Value - this.Minimum) > ((this.Maximum - this.Minimum) / 2))
                         {
-                            x = Math.Min(this.root.ActualHeight, x + this.thumb.Height);
-                            this.fillRect.Margin = new Thickness(0, x, 0, this.root.ActualHeight / 2);
+                            sideMargin = Math.Min(this.root.ActualHeight, sideMargin + this.thumb.Height);
+                            this.fillRect.Margin = new Thickness(0, sideMargin, 0, this.root.ActualHeight / 2);
                         }
                         else
                         {
-                            x = Math.Max(0, this.root.ActualHeight - x);
-                            this.fillRect.Margin = new Thickness(0, this.root.ActualHeight / 2, 0, x);
+                            sideMargin = Math.Max(0, this.root.ActualHeight - sideMargin);
+                            this.fillRect.Margin = new Thickness(0, this.root.ActualHeight / 2, 0, sideMargin);
                         }
 
                         break;
@@ -667,12 +667,12 @@ namespace Adobe.SpectrumComponents.Controls
         /// Clamped on both read and write, so a value below the theme's label minimum width is
         /// raised to that minimum.
         /// </summary>
-        public double ValueTextBlockWidth { get => Math.Max(((double)this.GetValue(ValueTextBlockWidthProperty)), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")); set => this.SetValue(ValueTextBlockWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"))); }
+        public double ValueTextBlockWidth { get => Math.Max((double)this.GetValue(ValueTextBlockWidthProperty), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")); set => this.SetValue(ValueTextBlockWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"))); }
 
         /// <summary>
         /// Clamped on both read and write to at least the theme's label minimum width.
         /// </summary>
-        public double TextfieldWidth { get => Math.Max(((double)this.GetValue(TextfieldWidthProperty)), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")); set => this.SetValue(TextfieldWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"))); }
+        public double TextfieldWidth { get => Math.Max((double)this.GetValue(TextfieldWidthProperty), (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth")); set => this.SetValue(TextfieldWidthProperty, Math.Max(value, (double)ThemeResources.GetValue("SpectrumSliderDefaultDimensionsLabelMinWidth"))); }
         /// <summary>
         /// Runs after layout, once the container has a real size to measure the fill against.
         /// </summary>
