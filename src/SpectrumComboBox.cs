@@ -67,7 +67,7 @@ namespace Adobe.SpectrumComponents.Controls
         private ScrollViewer scrollViewer;
         private Grid outerGrid;
         private bool closePopup = false;
-        private bool selfUpdation = false;
+        private bool isSelfUpdating = false;
         private bool isKeyBoardFocused = false;
         /// <summary>
         /// Written by OnTextFieldKeyDown and read by OnTextFieldTextChanged, so the text change
@@ -361,7 +361,7 @@ namespace Adobe.SpectrumComponents.Controls
 
         private void OnTextFieldTextChanged(object sender, TextChangedEventArgs e)
         {
-            if (selfUpdation)
+            if (isSelfUpdating)
             {
                return;
             }
@@ -370,11 +370,11 @@ namespace Adobe.SpectrumComponents.Controls
             // needs a whole-string match, so the deleted suffix isn't added back. Example: "App"
             // autocompleted to "Apple" with "le" selected, then Backspace leaves "App", which no
             // longer matches "Apple" by length and stays as typed.
-            var clearTextFieldProgrammatically = !wasLastKeyPressHandled && (lastKeyPressed == VirtualKey.Delete || lastKeyPressed == VirtualKey.Back);
+            var wasTextDeleted = !wasLastKeyPressHandled && (lastKeyPressed == VirtualKey.Delete || lastKeyPressed == VirtualKey.Back);
             wasLastKeyPressHandled = true;
             // An empty field also needs a whole-string match, so clearing the text doesn't
             // autocomplete to the first item.
-            var shouldSearchWholeString = string.IsNullOrEmpty(textField.Text) || clearTextFieldProgrammatically;
+            var shouldSearchWholeString = string.IsNullOrEmpty(textField.Text) || wasTextDeleted;
 
             // Case-insensitive prefix match against each item's text, in item order.
             var found = Items?.FirstOrDefault(item => GetText(item).StartsWith(textField.Text, StringComparison.OrdinalIgnoreCase)
