@@ -247,10 +247,10 @@ namespace Adobe.SpectrumComponents.Controls
             {
                 case FlyoutPlacementMode.Bottom:
                     var fromSideX = tooltipPos.X - overlayPos.X;
-                    // targetCentreX is the target's horizontal centre measured from the tooltip's left
-                    // edge; with the target at 200 and 80 wide and the tooltip at 180, it is 40 + 20 =
-                    // 60. If it lies past the tooltip's width, the tip is centred on the panel
-                    // instead.
+                    // targetCentreX is the target's horizontal centre measured from the tooltip's
+                    // left edge; with the target at 200 and 80 wide and the tooltip at 180, it is
+                    // 40 + 20 = 60. If it lies past the tooltip's width, the tip is centred on the
+                    // panel instead.
                     var targetCentreX = (this.Target.ActualWidth / 2) - fromSideX;
                     var startPointX = targetCentreX > this.ActualWidth ? this.rootPanel.ActualWidth / 2 : targetCentreX;
                     // The apex is on the top edge with the base below it, so the arrow points up
@@ -264,8 +264,8 @@ namespace Adobe.SpectrumComponents.Controls
                     break;
                 case FlyoutPlacementMode.Left:
 
-                    // The same centring on the vertical axis: targetCentreY is the target's vertical
-                    // centre measured from the tooltip's top.
+                    // The same centring on the vertical axis: targetCentreY is the target's
+                    // vertical centre measured from the tooltip's top.
                     var fromTopY = tooltipPos.Y - overlayPos.Y;
                     var targetCentreY = (this.Target.ActualHeight / 2) - fromTopY;
                     var startPointY = targetCentreY > this.ActualHeight ? this.rootPanel.ActualHeight / 2 : targetCentreY;
